@@ -11,7 +11,6 @@ using System.Xml;
 using System.Windows.Forms;
 
 using System.ComponentModel.Design;
-using Windows.UI.Xaml.Data;
 using Microsoft.Win32.SafeHandles;
 
 namespace E8_SetRelay

@@ -10,7 +10,6 @@ using System.Timers;
 using System.Xml;
 using Windows.Devices.Enumeration;
 using Windows.Devices.Bluetooth;
-using Windows.Devices.Bluetooth.Advertisement;
 using Windows.Foundation;
 using Windows.Storage.Streams;
 

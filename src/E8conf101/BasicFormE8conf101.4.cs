@@ -6,7 +6,6 @@ using System.Management;
 using System.Resources;
 using System.Text;
 using System.Windows.Forms;
-using Message;
 
 
 namespace E8conf101

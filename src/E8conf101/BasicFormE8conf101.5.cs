@@ -1,5 +1,4 @@
 using System;
-using Windows.UI.Notifications;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Drawing;

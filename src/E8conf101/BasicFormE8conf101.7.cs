@@ -2,7 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Resources;
-using MyExtensions;
 using Microsoft.Win32;
 
 namespace E8conf101

@@ -6,7 +6,6 @@ using System.Management;
 using System.Threading;
 using Windows.Foundation;
 using Windows.Devices.Bluetooth.GenericAttributeProfile;
-using E104bte;
 using System.Reflection;
 
 namespace E8conf101
