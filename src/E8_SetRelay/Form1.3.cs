@@ -1311,5 +1311,53 @@ namespace E8_SetRelay
 			outputBuffer[1 + 96] = j;
 			checkBuffer[1 + 96] = true;
 		}
+
+		/// <summary>
+		/// Видимость и доступ для уставок 8-го реле.
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void checkBoxP1_8_CheckedChanged(object sender, EventArgs e)
+		{
+			groupBoxParam1_8.Enabled = checkBoxP1_8.Checked;
+			groupBoxParam2_8.Enabled = checkBoxP2_8.Checked;
+			groupBoxParam3_8.Enabled = checkBoxP3_8.Checked;
+			groupBoxParam4_8.Enabled = checkBoxP4_8.Checked;
+			UInt16 j = outputBuffer[1 + 112];
+			if (checkBoxP1_8.Checked)
+			{
+				j |= 1 << 8;
+			}
+			else
+			{
+				j &= 0X0FFF & (~(1 << 8));
+			}
+			if (checkBoxP2_8.Checked)
+			{
+				j |= 1 << 9;
+			}
+			else
+			{
+				j &= 0X0FFF & (~(1 << 9));
+			}
+			if (checkBoxP3_8.Checked)
+			{
+				j |= 1 << 10;
+			}
+			else
+			{
+				j &= 0X0FFF & (~(1 << 10));
+			}
+			if (checkBoxP4_8.Checked)
+			{
+				j |= 1 << 11;
+			}
+			else
+			{
+				j &= 0X0FFF & (~(1 << 11));
+			}
+			outputBuffer[1 + 112] = j;
+			checkBuffer[1 + 112] = true;
+		}
 	}
 }

@@ -141,6 +141,115 @@ namespace E8_SetRelay
             tabControlDO.Focus();
         }
 
+        /// <summary>
+        /// Starts writing outputBuffer from register 1215; PutCommand sends it, timer1_Tick counts.
+        /// </summary>
+        private void buttonPutConfig_Click(object sender, EventArgs e)
+        {
+            PreparePutParam();
+            CntPutTrim = 0;
+            buttonGetConfig.Enabled = false;
+            buttonPutConfig.Enabled = false;
+            panel_1.Enabled = false;
+            panel_2.Enabled = false;
+            panel_3.Enabled = false;
+            panel_4.Enabled = false;
+            panel_5.Enabled = false;
+            panel_6.Enabled = false;
+            panel_7.Enabled = false;
+            panel_8.Enabled = false;
+            toolStripProgressBarPut.Visible = true;
+            buttonBreak.Visible = true;
+            f_putTrim = true;
+        }
+
+        private void buttonBreak_Click(object sender, EventArgs e)
+        {
+            f_putTrim = false;
+            toolStripProgressBarPut.Visible = false;
+        }
+
+        /// <summary>
+        /// Mode of a relay: Tag = 10 * (relay - 1) + mode 0..6 in PrepareDO1's order; word 0 of its block.
+        /// </summary>
+        private void radioButtonOff1_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton radioButton = sender as RadioButton;
+            if (radioButton.Checked)
+            {
+                int t = Convert.ToInt32(radioButton.Tag);
+                outputBuffer[16 * (t / 10)] = (ushort)(t % 10);
+                checkBuffer[16 * (t / 10)] = true;
+            }
+        }
+
+        /// <summary>
+        /// Input mask of a relay: Tag = 10 * (relay - 1) + bit 0..7 of word 1 of its block.
+        /// </summary>
+        private void checkBoxDI1_1_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox checkBox = sender as CheckBox;
+            int t = Convert.ToInt32(checkBox.Tag);
+            int i = 16 * (t / 10) + 1;
+            outputBuffer[i] = (ushort)(checkBox.Checked ? outputBuffer[i] | (1 << (t % 10)) : outputBuffer[i] & ~(1 << (t % 10)));
+            checkBuffer[i] = true;
+        }
+
+        /// <summary>
+        /// Parameter and algorithm lists: Tag = 10 * (relay - 1) + position for CheckChangeCombo.
+        /// </summary>
+        private void domainUpDownParam1_1_SelectedItemChanged(object sender, EventArgs e)
+        {
+            int t = Convert.ToInt32((sender as Control).Tag);
+            CheckChangeCombo(t % 10, t / 10);
+        }
+
+        /// <summary>
+        /// A typed level: Tag is its word in outputBuffer (6, 9, 12 or 15 of the block).
+        /// </summary>
+        private void textBoxLevel1_1_Leave(object sender, EventArgs e)
+        {
+            TextBox textBox = sender as TextBox;
+            if (textBox.Modified)
+            {
+                textBox.Text = CheckLevel(textBox.Text);
+                checkBuffer[Convert.ToInt32(textBox.Tag)] = true;
+            }
+        }
+
+        /// <summary>
+        /// Typed times (Tag 1 to 8, the relay) go to their spinners, which mark the register.
+        /// </summary>
+        private void textBoxTimeCheck1_Leave(object sender, EventArgs e)
+        {
+            TextBox textBox = sender as TextBox;
+            NumericUpDown[] spinners = { numericUpDownTimeCheck1, numericUpDownTimeCheck2, numericUpDownTimeCheck3, numericUpDownTimeCheck4, numericUpDownTimeCheck5, numericUpDownTimeCheck6, numericUpDownTimeCheck7, numericUpDownTimeCheck8 };
+            NumericUpDown numericUpDown = spinners[Convert.ToInt32(textBox.Tag) - 1];
+            numericUpDown.Value = CheckTimeCheck(textBox.Text);
+            textBox.Text = ((double)numericUpDown.Value / MAX_TIME_CHECK).ToString("F1");
+        }
+
+        private void textBoxPulseWidth1_Leave(object sender, EventArgs e)
+        {
+            TextBox textBox = sender as TextBox;
+            NumericUpDown[] spinners = { numericUpDownPulseWidth1, numericUpDownPulseWidth2, numericUpDownPulseWidth3, numericUpDownPulseWidth4, numericUpDownPulseWidth5, numericUpDownPulseWidth6, numericUpDownPulseWidth7, numericUpDownPulseWidth8 };
+            NumericUpDown numericUpDown = spinners[Convert.ToInt32(textBox.Tag) - 1];
+            numericUpDown.Value = CheckPulseWidth(textBox.Text);
+            textBox.Text = GetPulseWidth(numericUpDown.Value);
+        }
+
+        /// <summary>
+        /// Switches relay Tag (1 to 8): on when its box shows it off, off when it shows it on.
+        /// </summary>
+        private void textBoxK1_DoubleClick(object sender, EventArgs e)
+        {
+            TextBox textBox = sender as TextBox;
+            addrRelay = (ushort)(Convert.ToInt32(textBox.Tag) - 1);
+            f_SetRelay = (textBox.BackColor != System.Drawing.Color.Coral);
+            f_ResetRelay = !f_SetRelay;
+            f_cmdRelay = true;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -6,6 +6,7 @@ using System.IO; //Используется для работы файлы
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Xml; //Для работы с XML
+using E8conf101;
 
 namespace E8_SetRelay
 {
@@ -44,6 +45,29 @@ namespace E8_SetRelay
 
         Form2 DebugForm = new Form2();
         Form3 TestForm = new Form3();
+
+        // Смещения групп 3 и 4 в блоке реле (номер слова; в ответе чтения - смещение в байтах)
+        const int PARAM3_INDEX = 10;
+        const int ALG3_INDEX = 11;
+        const int LEVEL3_INDEX = 12;
+        const int PARAM4_INDEX = 13;
+        const int ALG4_INDEX = 14;
+        const int LEVEL4_INDEX = 15;
+        const int MIN_INTERVAL = 110;           // мс; и байт схемы 'n' (фазные напряжения)
+        const int MAX_TIME_CHECK = 10;          // с; счётчики в десятых (сотых для ДВ)
+        const double MAX_PULSE_WIDTH = 3276.7;  // с; 32767 десятых
+        const double MAX_LEVEL = 327.67;        // %; предел ConvertToUnt16
+
+        string portNothing = "Нет";
+        int numDevice;
+        int lx, ly;
+        int PortIndex;
+        string[] inArgs;
+        BasicFormE8conf101 basicFormE8conf101;
+        int CntPutTrim;
+        int connect, cnt, cntExcept;
+        bool f_getConfig, f_getName, f_getNumber, f_getTrim1, f_getTrim2, f_getTrim3;
+        bool f_putTrim, f_SetRelay, f_ResetRelay, f_cmdRelay, f_pair, f_blink, f_skipTimerTrimm;
 
         public Form1()
         {

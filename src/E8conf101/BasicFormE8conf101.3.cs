@@ -102,7 +102,7 @@ namespace E8conf101
         List<BluetoothLEDeviceDisplay> devBleList = new List<BluetoothLEDeviceDisplay>();
         internal BleForm bleForm = new BleForm();
 
-        String[] GaldeRio = new String[] { "C9254T", "C9255T", "CA9254T", "CV9255T", "C9255TP", "C9254TP", "C9255TE", "C9255TE", "C9010U" };
+        String[] EnsDevices = new String[] { "C9254T", "C9255T", "CA9254T", "CV9255T", "C9255TP", "C9254TP", "C9255TE", "C9255TE", "C9010U" };
 
         internal ConfFormE8conf101 confForm = new ConfFormE8conf101();
 
@@ -259,11 +259,11 @@ namespace E8conf101
             int ii;
             int jj;
 
-            String PathAndName = Process.GetCurrentProcess().MainModule.FileName;
+            String PathAndName = Application.ExecutablePath;
             ii = PathAndName.Length - 1;
             for (; ii > 0; ii--)
             {
-                if (PathAndName[ii] == '\\') break;
+                if (PathAndName[ii] == '\\' || PathAndName[ii] == '/') break;
             }
 
             ii = ii + 1;
@@ -476,6 +476,7 @@ namespace E8conf101
         private void BasicForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = false;
+            strNameXml = GetNameParamXml();     // started with arguments, the file was not read
             FileStream fs1 = new FileStream(strNameXml + ".xml", System.IO.FileMode.Create);
             XmlTextWriter w1 = new XmlTextWriter(fs1, System.Text.Encoding.Unicode);
             w1.Formatting = Formatting.Indented;
@@ -499,11 +500,11 @@ namespace E8conf101
 
             if (ModBus.isOpenPort())
                 ModBus.CloseComPort();
-            // With "-" as the first argument, closing starts a program named from that argument.
+            // Unless the first argument is "-" (no caller), closing starts the caller it names.
             // It passes the current port, baud rate, parity letter and device number in the order
             // BasicForm_Load reads them.
             if (inArgs != null)
-                if (inArgs[0] == "-")
+                if (inArgs[0] != "-")
                 {
                     // Parity letters follow the parity list order: index 0 is "n", 1 is "o" and 2
                     // is "e".

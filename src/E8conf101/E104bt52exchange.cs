@@ -153,6 +153,15 @@ namespace E8conf101
 
         }
 
+        /// остановка скана BTle устройств (конец скана сообщит событие Stopped)
+        internal void StopBleDeviceWatcher()
+        {
+            if (deviceWatcher != null)
+            {
+                deviceWatcher.Stop();
+            }
+        }
+
 
         /// <summary>
         /// Definition for a device found by the DeviceWatcher
