@@ -29,13 +29,15 @@ namespace E8conf101.Tests
 
         public Rig()
         {
+            // socat killed by a test leaves its links behind: remove them, so the wait below sees the new ones.
+            foreach (string link in new[] { ProgramPort, DevicePort, QueryPort, QueryPort + "dev" }) File.Delete(link);
             processes = new[]
             {
                 Start("socat", "pty,raw,echo=0,link=" + ProgramPort + " pty,raw,echo=0,link=" + DevicePort),
                 Start("socat", "pty,raw,echo=0,link=" + QueryPort + " pty,raw,echo=0,link=" + QueryPort + "dev"),
                 null,
             };
-            WaitUntil(() => File.Exists(DevicePort) && File.Exists(QueryPort + "dev"), 5000);
+            WaitUntil(() => File.Exists(ProgramPort) && File.Exists(DevicePort) && File.Exists(QueryPort) && File.Exists(QueryPort + "dev"), 5000);
             processes[2] = Start("mono", Path.Combine(Root, "stubs/meter/bin/Release/net48/Meter.exe") + " " + DevicePort + " " + QueryPort + "dev");
             query = Activator.CreateInstance(ModBusType, true);
             Assert.True((bool)ModBusType.GetMethod("OpenComPort").Invoke(query, new object[] { QueryPort, 9600, System.IO.Ports.Parity.None }));
@@ -91,7 +93,7 @@ namespace E8conf101.Tests
 
         private static string FindRoot()
         {
-            string dir = Path.GetDirectoryName(typeof(Rig).Assembly.Location);
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
             return dir;
         }
