@@ -37,16 +37,24 @@ namespace E8conf101.Tests
                 Start("socat", "pty,raw,echo=0,link=" + QueryPort + " pty,raw,echo=0,link=" + QueryPort + "dev"),
                 null,
             };
-            WaitUntil(() => File.Exists(ProgramPort) && File.Exists(DevicePort) && File.Exists(QueryPort) && File.Exists(QueryPort + "dev"), 5000);
-            processes[2] = Start("mono", Path.Combine(Root, "stubs/meter/bin/Release/net48/Meter.exe") + " " + DevicePort + " " + QueryPort + "dev");
-            query = Activator.CreateInstance(ModBusType, true);
-            Assert.True((bool)ModBusType.GetMethod("OpenComPort").Invoke(query, new object[] { QueryPort, 9600, System.IO.Ports.Parity.None }));
-            Assert.True(WaitUntil(() => ReadHolding(12291, 1) != null, 5000), "the meter stand-in does not answer");
+            try
+            {
+                WaitUntil(() => File.Exists(ProgramPort) && File.Exists(DevicePort) && File.Exists(QueryPort) && File.Exists(QueryPort + "dev"), 5000);
+                processes[2] = Start("mono", Path.Combine(Root, "stubs/meter/bin/Release/net48/Meter.exe") + " " + DevicePort + " " + QueryPort + "dev");
+                query = Activator.CreateInstance(ModBusType, true);
+                Assert.True((bool)ModBusType.GetMethod("OpenComPort").Invoke(query, new object[] { QueryPort, 9600, System.IO.Ports.Parity.None }));
+                Assert.True(WaitUntil(() => ReadHolding(12291, 1) != null, 5000), "the meter stand-in does not answer");
+            }
+            catch (Exception)
+            {
+                Dispose();
+                throw;
+            }
         }
 
         public void Dispose()
         {
-            ModBusType.GetMethod("CloseComPort").Invoke(query, null);
+            if (query != null) ModBusType.GetMethod("CloseComPort").Invoke(query, null);
             foreach (Process p in processes)
             {
                 try { p.Kill(); p.WaitForExit(); } catch (Exception) { }
