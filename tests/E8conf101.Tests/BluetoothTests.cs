@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace E8conf101.Tests
+{
+    /// <summary>
+    /// The Bluetooth job through the main window: the "Bluetooth" menu, the BleForm list and the stand-in radio,
+    /// whose devices E8_BLE_DEVICES names (read at each scan). The main window starts on Rig.ProgramPort, and the
+    /// menu closes that port, so the BLE device's UART can be the same port.
+    /// </summary>
+    public class BluetoothTests
+    {
+        /// <summary>Opens the main window, sets the radio's devices, opens the list from the menu and starts a scan.</summary>
+        static BasicFormE8conf101 StartScan(string devices, out BleForm bleForm)
+        {
+            BasicFormE8conf101 main = Rig.OpenMain("-", Rig.ProgramPort, "9600", "n", "1");
+            Environment.SetEnvironmentVariable("E8_BLE_DEVICES", devices);
+            BleForm ble = Rig.Control<BleForm>(main, "bleForm");
+            Rig.OnUi(() =>
+            {
+                Rig.Control<ToolStripMenuItem>(main, "scanBluetoothToolStripMenuItem").PerformClick();
+                Rig.Control<Button>(ble, "ScanButton").PerformClick();
+            });
+            bleForm = ble;
+            return main;
+        }
+
+        static void Close(BasicFormE8conf101 main, BleForm bleForm)
+        {
+            Environment.SetEnvironmentVariable("E8_BLE_DEVICES", null);
+            Rig.OnUi(() =>
+            {
+                object exchange = Rig.Get(main, "bleExchange");
+                if (exchange != null) Rig.Call(exchange, "Disconnect");
+                main.Close();
+                bleForm.Dispose();
+            });
+        }
+
+        static CheckedListBox List(BleForm bleForm)
+        {
+            return Rig.Control<CheckedListBox>(bleForm, "BleListBox");
+        }
+
+        static string Status(BasicFormE8conf101 main)
+        {
+            return Rig.Control<Label>(main, "ComLabel").Text;
+        }
+
+        [Fact]
+        public void ScanListsTheDeviceAndCheckingItPollsTheMeterOverBle()
+        {
+            using (Rig rig = new Rig())
+            {
+                BasicFormE8conf101 main = StartScan("C9255T 000123=" + Rig.ProgramPort, out BleForm bleForm);
+                try
+                {
+                    Assert.False(Rig.OnUi(() => (bool)Rig.Call(Rig.Get(main, "ModBus"), "isOpenPort")), "the menu left the serial port open");
+                    // A name the window can only have read after its serial port closed: "BL" in the first register.
+                    rig.WriteHolding(20480, 0x424C);
+                    Assert.True(Rig.WaitUntil(() => List(bleForm).Items.Count == 1, 5000), "the stand-in's device is not listed");
+                    Assert.Equal("C9255T 000123", Rig.OnUi(() => (string)List(bleForm).Items[0]));
+                    Rig.OnUi(() => List(bleForm).SetItemChecked(0, true));
+                    Assert.True(Rig.WaitUntil(() => Status(main) == "Bluetooth Connected"
+                        && Rig.Control<Label>(main, "VersionLabel").Text.StartsWith("BLётчик M-3n"), 10000),
+                        "not polled over BLE: " + Rig.OnUi(() => Status(main) + " / " + Rig.Control<Label>(main, "VersionLabel").Text));
+                    Assert.Equal("C9255T 000123", Rig.OnUi(() => Rig.Control<Label>(main, "BaudLabel").Text));
+                }
+                finally
+                {
+                    Close(main, bleForm);
+                }
+            }
+        }
+
+        [Fact]
+        public void UnknownNameIsNotListedAndAPortThatCannotOpenCannotConnect()
+        {
+            using (Rig rig = new Rig())
+            {
+                // "C9255TX" only starts with a known name; the known one's UART is a port that does not exist.
+                BasicFormE8conf101 main = StartScan("C9255TX 000124=" + Rig.ProgramPort + ";C9254T 000045=" + Rig.DevicePort + "-none", out BleForm bleForm);
+                try
+                {
+                    Assert.True(Rig.WaitUntil(() => List(bleForm).Items.Count > 0, 5000), "nothing listed");
+                    Assert.Equal(new[] { "C9254T 000045" }, Rig.OnUi(() => List(bleForm).Items.Cast<string>().ToArray()));
+                    Rig.OnUi(() => List(bleForm).SetItemChecked(0, true));
+                    Assert.True(Rig.WaitUntil(() => Status(main) == "Bluetooth Can't connect", 10000), "status: " + Rig.OnUi(() => Status(main)));
+                }
+                finally
+                {
+                    Close(main, bleForm);
+                }
+            }
+        }
+    }
+}
