@@ -5,7 +5,8 @@
 // discrete inputs). Functions 1, 2, 3, 4, 5, 6 and 0xE8 (the 0xE8 actions are listed in the data
 // file). It answers its own address (held in a register of the port, see meter.txt) and the service
 // addresses 254 and 255, replying with the address it was asked on; a register it does not hold gets
-// exception 2; writes change the image. While a port's protocol register holds the indicator code the
+// exception 2; writes change the image (a "refuse" rule of the data file turns a write down with its
+// own exception code). While a port's protocol register holds the indicator code the
 // port sends indicator frames (1, 221, five characters, point position, 0, 0, CRC) on its own.
 // It knows nothing of the program: what each register means is only in meter.txt.
 //
@@ -50,6 +51,7 @@ namespace Meter
         static readonly List<Varying> varying = new List<Varying>();
         static readonly List<E8Action> e8Actions = new List<E8Action>();
         static readonly Dictionary<int, PortRegs> portRegs = new Dictionary<int, PortRegs>();
+        static readonly Dictionary<int, int[]> refusals = new Dictionary<int, int[]>();   // register -> key register, code
         static readonly Random random = new Random();
 
         static int Main(string[] args)
@@ -145,6 +147,12 @@ namespace Meter
                             a.Sets.Add(new int[] { Num(rv[0]), Num(rv[1]) });
                         }
                         e8Actions.Add(a);
+                        continue;
+                    }
+                    if (kind == "refuse")
+                    {
+                        string[] w = Words(line);
+                        refusals[Num(w[1])] = new int[] { Num(w[3]), Num(w[5]) };
                         continue;
                     }
                     int addr = Num(h[1]);
@@ -389,6 +397,8 @@ namespace Meter
                         return Reply(dev, func, (byte[])q.Clone());
                     case 6:
                         if (!holding.ContainsKey(reg)) return ExceptionReply(dev, func, 2);
+                        int[] rule;
+                        if (refusals.TryGetValue(reg, out rule) && holding[rule[0]] != val) return ExceptionReply(dev, func, rule[1]);
                         holding[reg] = (ushort)val;
                         return Reply(dev, func, (byte[])q.Clone());
                     default:

@@ -116,6 +116,8 @@ namespace E8conf101.Tests
             ManualResetEvent ready = new ManualResetEvent(false);
             Thread t = new Thread(() =>
             {
+                // A handler that throws must fail its own test, not end the loop all later tests use.
+                Application.ThreadException += (sender, e) => Console.WriteLine(e.Exception);
                 c = new Control();
                 IntPtr h = c.Handle;
                 ready.Set();
