@@ -7,6 +7,8 @@
  * a real port succeeds. Exactly these failures, on a pty only, are turned into success:
  *  - ioctl TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC returning ENOTTY: succeed
  *    (TIOCMGET reports no modem line asserted);
+ *  - ioctl TIOCGSERIAL/TIOCSSERIAL returning ENOTTY (Mono sets a rate such as 28800 that
+ *    termios has no code for through them): succeed, with a base rate of 115200;
  *  - tcsetattr returning EINVAL (setting Parity on an open pty): succeed.
  * Every other call and every other result goes through unchanged.
  *
@@ -16,6 +18,7 @@
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <linux/serial.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
 #include <sys/stat.h>
@@ -46,6 +49,12 @@ int ioctl(int fd, unsigned long request, ...)
 	if (r == -1 && errno == ENOTTY && is_pty(fd) && (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC)) {
 		if (request == TIOCMGET)
 			*(int *)arg = 0;
+		errno = 0;
+		return 0;
+	}
+	if (r == -1 && errno == ENOTTY && is_pty(fd) && (request == TIOCGSERIAL || request == TIOCSSERIAL)) {
+		if (request == TIOCGSERIAL)
+			*(struct serial_struct *)arg = (struct serial_struct){ .baud_base = 115200 };
 		errno = 0;
 		return 0;
 	}

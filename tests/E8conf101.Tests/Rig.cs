@@ -29,7 +29,7 @@ namespace E8conf101.Tests
 
         public Rig()
         {
-            // socat killed by a test leaves its links behind: remove them, so the wait below sees the new ones.
+            // A socat killed by an earlier run leaves its links behind: remove them, so the wait below sees the new ones.
             foreach (string link in new[] { ProgramPort, DevicePort, QueryPort, QueryPort + "dev" }) File.Delete(link);
             processes = new[]
             {
@@ -59,6 +59,7 @@ namespace E8conf101.Tests
             {
                 try { p.Kill(); p.WaitForExit(); } catch (Exception) { }
             }
+            foreach (string link in new[] { ProgramPort, DevicePort, QueryPort, QueryPort + "dev" }) File.Delete(link);
         }
 
         public static readonly Type ModBusType = typeof(BasicFormE8conf101).Assembly.GetType("E8conf101.ClassModBusRTU");
