@@ -20,6 +20,7 @@ namespace E8conf101
         private byte[] rx = new byte[256];
         private int cntr_rx;
         private byte[] lastRx = new byte[0];    // последний принятый ответ
+        private bool F_wasSend;                 // был запрос: до него пришедшее - не ответ (а, например, чужой ответ на общей связи)
 
         public void CheckComPorts(out string[] ports)
         {
@@ -60,6 +61,7 @@ namespace E8conf101
             tx[6] = (byte)crc;
             tx[7] = (byte)(crc >> 8);
             cntr_rx = 0;
+            F_wasSend = true;
             if (Event_ComPortWrite != null)
                 Event_ComPortWrite(tx, 0, tx.Length);
             else if (isOpenPort())
@@ -86,7 +88,7 @@ namespace E8conf101
                 n = comPort.Read(buf, 0, Math.Min(comPort.BytesToRead, rx.Length - cntr_rx));
             n = Math.Min(n, rx.Length - cntr_rx);
             Array.Copy(buf, 0, rx, cntr_rx, n);
-            cntr_rx += n;
+            cntr_rx = F_wasSend ? cntr_rx + n : 0;
 
             len = ClassModBusRTU.FrameLength(rx, cntr_rx);
             except = false;
