@@ -127,6 +127,12 @@ namespace E8_SetRelay
 
         private void ClearUpDown()
         {
+            // Mono's DomainUpDown keeps its selected index through Items.Clear() and moves it on with
+            // every item added after, so the next read's SelectedIndex throws: drop the selection first.
+            for (int n = 1; n <= 8; n++)
+                for (int k = 1; k <= 4; k++)
+                    ((DomainUpDown)Controls.Find("domainUpDownParam" + k + "_" + n, true)[0]).SelectedIndex = -1;
+
             domainUpDownParam1_1.Items.Clear();
             domainUpDownParam2_1.Items.Clear();
             domainUpDownParam3_1.Items.Clear();

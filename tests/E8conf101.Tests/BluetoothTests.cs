@@ -64,7 +64,7 @@ namespace E8conf101.Tests
                     Assert.Equal("C9255T 000123", Rig.OnUi(() => (string)List(bleForm).Items[0]));
                     Rig.OnUi(() => List(bleForm).SetItemChecked(0, true));
                     Assert.True(Rig.WaitUntil(() => Status(main) == "Bluetooth Connected"
-                        && Rig.Control<Label>(main, "VersionLabel").Text.StartsWith("BLётчик M-3n"), 10000),
+                        && Rig.Control<Label>(main, "VersionLabel").Text.StartsWith("BL-3000 M-3n"), 10000),
                         "not polled over BLE: " + Rig.OnUi(() => Status(main) + " / " + Rig.Control<Label>(main, "VersionLabel").Text));
                     Assert.Equal("C9255T 000123", Rig.OnUi(() => Rig.Control<Label>(main, "BaudLabel").Text));
                 }

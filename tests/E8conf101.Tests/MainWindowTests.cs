@@ -63,7 +63,7 @@ namespace E8conf101.Tests
                     Assert.True(Rig.WaitUntil(() => HasRead(f), 15000), "brightness 20 and Uab ~100 not shown");
                     Rig.OnUi(() =>
                     {
-                        Assert.Equal("Счётчик M-3n RS3 AO3 ETH DI8 DO8 V1.01", C<Label>(f, "VersionLabel").Text.Trim());
+                        Assert.Equal("ПТ-3000 M-3n RS3 AO3 ETH DI8 DO8 V1.01", C<Label>(f, "VersionLabel").Text.Trim());
                         Assert.Equal("№ 70123", C<Label>(f, "SerNumLabel").Text);
                     });
                 }

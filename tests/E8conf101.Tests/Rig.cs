@@ -55,8 +55,9 @@ namespace E8conf101.Tests
         public void Dispose()
         {
             if (query != null) ModBusType.GetMethod("CloseComPort").Invoke(query, null);
-            foreach (Process p in processes)
+            for (int i = processes.Length - 1; i >= 0; i--)      // the meter first, then its ports
             {
+                Process p = processes[i];
                 try { p.Kill(); p.WaitForExit(); } catch (Exception) { }
             }
             foreach (string link in new[] { ProgramPort, DevicePort, QueryPort, QueryPort + "dev" }) File.Delete(link);
@@ -117,12 +118,16 @@ namespace E8conf101.Tests
             ManualResetEvent ready = new ManualResetEvent(false);
             Thread t = new Thread(() =>
             {
-                // A handler that throws must fail its own test, not end the loop all later tests use.
-                Application.ThreadException += (sender, e) => Console.WriteLine(e.Exception);
                 c = new Control();
                 IntPtr h = c.Handle;
                 ready.Set();
-                Application.Run();
+                // A handler that throws must fail its own test, not end the loop all later tests use.
+                Application.ThreadException += (sender, e) => Console.WriteLine(e.Exception);
+                while (true)
+                {
+                    try { Application.Run(); }
+                    catch (Exception e) { Console.WriteLine(e); }
+                }
             });
             t.SetApartmentState(ApartmentState.STA);
             t.IsBackground = true;
