@@ -156,6 +156,52 @@ namespace E8conf101.Tests
             finally { File.Delete(file); }
         }
 
+        [Fact]
+        public void DebugWindowShowsRequestsAndTheMetersAnswers()
+        {
+            using (var rig = new Rig())
+            {
+                var f = OpenOnRig();
+                try
+                {
+                    Rig.OnUi(() => C<ToolStripMenuItem>(f, "DebugToolStripMenuItem").PerformClick());
+                    // the configuration read: "01 03 30 05 00 0E ..." and its answer from device 1
+                    Assert.True(Rig.WaitUntil(() =>
+                    {
+                        string log = Rig.Control<RichTextBox>(Rig.Get(f, "Debug_Window"), "richTextBox1").Text;
+                        return log.Contains("Запрос : 01 03 30 05 00 0E") && log.Contains("Ответ : 01 03 1C");
+                    }, 15000), "no request and answer in the debug window");
+                }
+                finally
+                {
+                    Rig.OnUi(() => C<ToolStripMenuItem>(f, "DebugToolStripMenuItem").PerformClick());   // hides it
+                    Close(f);
+                }
+            }
+        }
+
+        [Fact]
+        public void IndicatorModeIsSeenAndTheButtonPutsTheMeterBackToModbus()
+        {
+            using (var rig = new Rig())
+            {
+                var f = OpenOnRig();
+                try
+                {
+                    Assert.True(Rig.WaitUntil(() => HasRead(f), 15000));
+                    rig.WriteHolding(1041, 5);      // RS1 (the program's port) to E8DU: indicator frames, no Modbus answers
+                    Assert.True(Rig.WaitUntil(() => C<ToolStripStatusLabel>(f, "SostToolStripStatusLabel").Text == "нет ответа", 10000));
+
+                    Rig.OnUi(() => C<Button>(f, "ModbusSetButton").PerformClick());
+                    Assert.True(Rig.WaitUntil(() => C<ToolStripStatusLabel>(f, "SostToolStripStatusLabel").Text == "есть данные для E8DU", 10000), "no indicator frames seen");
+                    Assert.True(Eventually(() => rig.ReadHolding(1041, 1)[0] == 0, 10000), "the meter stays in E8DU");
+                    Assert.True(Rig.WaitUntil(() => C<ComboBox>(f, "NumDev1ComboBox").Text == "254"
+                        && C<ToolStripStatusLabel>(f, "SostToolStripStatusLabel").Text == "есть ответ", 10000), "polling does not resume");
+                }
+                finally { Close(f); }
+            }
+        }
+
         // ---------------- the step rules of the send cycle ----------------
 
         /// <summary>Runs check on the UI thread with a main window that is not shown and does not poll.</summary>
