@@ -189,22 +189,22 @@ namespace E8conf101
         /// </summary>
         private ushort getAnParamFromStr(string str)
         {
-            String[] arr;
-            if (confForm.TypeComboBox.Text.Equals("54"))
-            {
-                if (confForm.NumChComboBox.Text.Equals("3n")) arr = AnParam54n;
-                else arr = AnParam54c;
-            }
-            else
-            {
-                if (confForm.NumChComboBox.Text.Equals("3n")) arr = AnParam55n;
-                else arr = AnParam55c;
-            }
+            String[] arr = ByTypeAndSheme(AnParam54n, AnParam54c, AnParam55n, AnParam55c);
             for (ushort i = 1; i < arr.Length; i++)
             {
                 if (arr[i].Equals(str)) return i;
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Таблица по типу прибора ("54" или другой) и схеме ("3n" или другая), как в GetPamAn
+        /// </summary>
+        private String[] ByTypeAndSheme(String[] t54n, String[] t54c, String[] t55n, String[] t55c)
+        {
+            bool n = confForm.NumChComboBox.Text.Equals("3n");
+            if (confForm.TypeComboBox.Text.Equals("54")) return n ? t54n : t54c;
+            return n ? t55n : t55c;
         }
 
         /// <summary>
@@ -227,17 +227,7 @@ namespace E8conf101
         /// </summary>
         private void MakeRs()
         {
-            String[] pu25Param;
-            if (confForm.TypeComboBox.Text.Equals("54"))
-            {
-                if (confForm.NumChComboBox.Text.Equals("3n")) pu25Param = IndPU25Param54n;
-                else pu25Param = IndPU25Param54c;
-            }
-            else
-            {
-                if (confForm.NumChComboBox.Text.Equals("3n")) pu25Param = IndPU25Param55n;
-                else pu25Param = IndPU25Param55c;
-            }
+            String[] pu25Param = ByTypeAndSheme(IndPU25Param54n, IndPU25Param54c, IndPU25Param55n, IndPU25Param55c);
             ComboBox[] protArr = { RS1ProtComboBox, RS2ProtComboBox, RS3ProtComboBox };
             ComboBox[] confArr = { RS1ConfComboBox, RS2ConfComboBox, RS3ConfComboBox };
             ComboBox[] pu25Arr = { Pu25ParRs1comboBox, Pu25ParRs2comboBox, Pu25ParRs3comboBox };
@@ -258,17 +248,7 @@ namespace E8conf101
         /// </summary>
         private void MakeAn()
         {
-            String[] anParam;
-            if (confForm.TypeComboBox.Text.Equals("54"))
-            {
-                if (confForm.NumChComboBox.Text.Equals("3n")) anParam = AnParam54n;
-                else anParam = AnParam54c;
-            }
-            else
-            {
-                if (confForm.NumChComboBox.Text.Equals("3n")) anParam = AnParam55n;
-                else anParam = AnParam55c;
-            }
+            String[] anParam = ByTypeAndSheme(AnParam54n, AnParam54c, AnParam55n, AnParam55c);
             ComboBox[] parArr = { An1ParComboBox, An2ParComboBox, An3ParComboBox };
             ComboBox[] typeArr = { An1TypeComboBox, An2TypeComboBox, An3TypeComboBox };
             for (int i = 0; i < 3; i++)
@@ -330,12 +310,11 @@ namespace E8conf101
         }
 
         /// <summary>
-        /// Тип 60: схема 3x, три измерения
+        /// Тип 60: как тип 59
         /// </summary>
         private void MakeIn60()
         {
-            if (confForm.NumChComboBox.Text.Equals("3n")) MakeIn(Sheme59_60, IndPU25Param55n, 3);
-            else MakeIn(Sheme59_60, IndPU25Param55c, 3);
+            MakeIn59();
         }
 
         /// <summary>
