@@ -28,15 +28,21 @@ namespace E8conf101.Tests
             return main;
         }
 
-        /// <summary>Clicks the main window's button and returns the window it opened.</summary>
+        /// <summary>Clicks the main window's button and returns the window it opened, once activated as a user sees it
+        /// (closed before Mono took in its activation, the main window raises no Activated to come back).</summary>
         static Form Click(BasicFormE8conf101 main, string button)
         {
-            return Rig.OnUi(() =>
+            bool activated = false;
+            Form opened = Rig.OnUi(() =>
             {
                 Form[] before = Application.OpenForms.Cast<Form>().ToArray();
                 Rig.Control<Button>(main, button).PerformClick();
-                return Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
+                Form f = Application.OpenForms.Cast<Form>().Single(x => !before.Contains(x));
+                f.Activated += (sender, e) => activated = true;
+                return f;
             });
+            Assert.True(Rig.WaitUntil(() => activated, 5000), button + ": the window is not activated");
+            return opened;
         }
 
         /// <summary>
