@@ -28,22 +28,8 @@ namespace E8conf101.Tests
             return main;
         }
 
-        /// <summary>Clicks the main window's button and returns the window it opened, once activated as a user sees it
-        /// (closed before Mono took in its activation, the main window raises no Activated to come back).</summary>
-        static Form Click(BasicFormE8conf101 main, string button)
-        {
-            bool activated = false;
-            Form opened = Rig.OnUi(() =>
-            {
-                Form[] before = Application.OpenForms.Cast<Form>().ToArray();
-                Rig.Control<Button>(main, button).PerformClick();
-                Form f = Application.OpenForms.Cast<Form>().Single(x => !before.Contains(x));
-                f.Activated += (sender, e) => activated = true;
-                return f;
-            });
-            Assert.True(Rig.WaitUntil(() => activated, 5000), button + ": the window is not activated");
-            return opened;
-        }
+        /// <summary>Clicks the main window's button and returns the window it opened, once activated.</summary>
+        static Form Click(BasicFormE8conf101 main, string button) => Rig.ClickOpens(main, button);
 
         /// <summary>
         /// Closes the helper window, then the main window once it is enabled again (Mono does not close a

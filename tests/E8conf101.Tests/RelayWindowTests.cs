@@ -29,17 +29,7 @@ namespace E8conf101.Tests
         /// <summary>Form1 from the relay button, once active; with read, once its read chain has finished (the buttons come on).</summary>
         static Form1 OpenRelay(BasicFormE8conf101 main, bool read = true)
         {
-            bool activated = false;
-            Form1 relay = Rig.OnUi(() =>
-            {
-                C<Button>(main, "RelayDIConfButton").PerformClick();
-                Form1 f = Application.OpenForms.OfType<Form1>().Last();
-                f.Activated += (sender, e) => activated = true;
-                return f;
-            });
-            // Active as a user sees it before closing it: closed before Mono took in its activation, the main
-            // window never lost activation in Mono's eyes, and no Activated gives it back.
-            Assert.True(Rig.WaitUntil(() => activated, 5000), "Form1 is not activated");
+            Form1 relay = (Form1)Rig.ClickOpens(main, "RelayDIConfButton");
             if (read)
                 Assert.True(Rig.WaitUntil(() => C<Button>(relay, "buttonPutConfig").Enabled, 20000), "Form1 does not finish reading");
             return relay;

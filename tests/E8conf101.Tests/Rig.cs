@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -167,6 +168,26 @@ namespace E8conf101.Tests
                 f.Show();
                 return f;
             });
+        }
+
+        /// <summary>
+        /// Clicks a window's button and returns the window it opened, once activated as a user sees it: closed
+        /// before Mono took in its activation, the opener never lost activation in Mono's eyes and gets no
+        /// Activated to come back.
+        /// </summary>
+        public static Form ClickOpens(Form opener, string button)
+        {
+            bool activated = false;
+            Form opened = OnUi(() =>
+            {
+                Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+                Control<Button>(opener, button).PerformClick();
+                Form f = Application.OpenForms.Cast<Form>().Single(x => !before.Contains(x));
+                f.Activated += (sender, e) => activated = true;
+                return f;
+            });
+            Assert.True(WaitUntil(() => activated, 5000), button + ": the window is not activated");
+            return opened;
         }
 
         public static object Get(object o, string name)
