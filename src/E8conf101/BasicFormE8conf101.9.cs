@@ -34,6 +34,13 @@ namespace E8conf101
             else
             {
                 NameComPort = nameItem.Text;
+                // связь по Bluetooth заканчивается, как при снятии отметки БНИ в списке
+                if ((bleExchange != null) && (bleExchange.isConnected() == true))
+                {
+                    F_needConnectBleDev = false;
+                    F_needDisconnect = true;
+                    bleExchange.Disconnect();
+                }
                 openComModbus();
             }
         }

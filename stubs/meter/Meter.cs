@@ -10,7 +10,7 @@
 // port sends indicator frames (1, 221, five characters, point position, 0, 0, CRC) on its own.
 // It knows nothing of the program: what each register means is only in meter.txt.
 //
-// Run: LD_PRELOAD=<repo>/stubs/serial/libptyfix.so mono Meter.exe [--addr N] PORT [PORT ...]
+// Run: LD_PRELOAD=<repo>/stubs/serial/libptyfix.so mono Meter.exe PORT [PORT ...]
 // (Mono's SerialPort needs the preload library to open a pty.)
 using System;
 using System.Collections.Generic;
@@ -56,31 +56,23 @@ namespace Meter
 
         static int Main(string[] args)
         {
-            int addr = -1;
-            int first = 0;
-            if (args.Length >= 2 && args[0] == "--addr")
+            if (args.Length == 0)
             {
-                addr = int.Parse(args[1]);
-                first = 2;
-            }
-            if (args.Length <= first)
-            {
-                Console.Error.WriteLine("usage: mono Meter.exe [--addr N] PORT [PORT ...]");
+                Console.Error.WriteLine("usage: mono Meter.exe PORT [PORT ...]");
                 return 2;
             }
             Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meter.txt"));
 
             List<Thread> threads = new List<Thread>();
-            for (int i = first; i < args.Length; i++)
+            for (int i = 0; i < args.Length; i++)
             {
-                int n = i - first + 1;
+                int n = i + 1;
                 if (!portRegs.ContainsKey(n))
                 {
                     Console.Error.WriteLine("meter.txt has no 'port " + n + "' line for " + args[i]);
                     return 2;
                 }
                 PortRegs regs = portRegs[n];
-                if (addr >= 0) holding[regs.Address] = (ushort)addr;
                 SerialPort sp = new SerialPort(args[i], 9600, Parity.None, 8, StopBits.One);
                 sp.Open();
                 Console.WriteLine("port " + n + " " + args[i] + ": address " + holding[regs.Address]);

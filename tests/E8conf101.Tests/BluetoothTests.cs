@@ -1,5 +1,8 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,27 +53,51 @@ namespace E8conf101.Tests
         }
 
         [Fact]
-        public void ScanListsTheDeviceAndCheckingItPollsTheMeterOverBle()
+        public void ScanListsTheDeviceCheckingItPollsTheMeterOverBleAndThePortMenuTakesTheLinkBack()
         {
             using (Rig rig = new Rig())
             {
-                BasicFormE8conf101 main = StartScan("C9255T 000123=" + Rig.ProgramPort, out BleForm bleForm);
+                // The BLE device's UART is a second pair with a meter of its own; the serial one (Rig's) is renamed "SE".
+                string bleUart = Rig.QueryPort + "-ble";
+                File.Delete(bleUart);
+                File.Delete(bleUart + "dev");
+                Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + bleUart + " pty,raw,echo=0,link=" + bleUart + "dev") { UseShellExecute = false });
+                Rig.WaitUntil(() => File.Exists(bleUart) && File.Exists(bleUart + "dev"), 5000);
+                int bleRequests = 0;
+                Process bleMeter = Rig.StartMeter(bleUart + "dev", () => Interlocked.Increment(ref bleRequests));
+                rig.WriteHolding(20480, 0x5345);
+                BasicFormE8conf101 main = StartScan("C9255T 000123=" + bleUart, out BleForm bleForm);
                 try
                 {
                     Assert.False(Rig.OnUi(() => (bool)Rig.Call(Rig.Get(main, "ModBus"), "isOpenPort")), "the menu left the serial port open");
-                    // A name the window can only have read after its serial port closed: "BL" in the first register.
-                    rig.WriteHolding(20480, 0x424C);
                     Assert.True(Rig.WaitUntil(() => List(bleForm).Items.Count == 1, 5000), "the stand-in's device is not listed");
                     Assert.Equal("C9255T 000123", Rig.OnUi(() => (string)List(bleForm).Items[0]));
                     Rig.OnUi(() => List(bleForm).SetItemChecked(0, true));
                     Assert.True(Rig.WaitUntil(() => Status(main) == "Bluetooth Connected"
-                        && Rig.Control<Label>(main, "VersionLabel").Text.StartsWith("BL-3000 M-3n"), 10000),
+                        && Rig.Control<Label>(main, "VersionLabel").Text.StartsWith("ПТ-3000 M-3n"), 10000),
                         "not polled over BLE: " + Rig.OnUi(() => Status(main) + " / " + Rig.Control<Label>(main, "VersionLabel").Text));
                     Assert.Equal("C9255T 000123", Rig.OnUi(() => Rig.Control<Label>(main, "BaudLabel").Text));
+
+                    // The serial port chosen in the port menu ends the BLE link: the serial meter is polled, the BLE one no more.
+                    int serial = rig.Requests;
+                    Rig.OnUi(() => Rig.Control<ToolStripMenuItem>(main, "ComToolStripMenuItem").DropDownItems.Cast<ToolStripItem>()
+                        .Single(item => item.Text == Rig.ProgramPort).PerformClick());
+                    Assert.True(Rig.WaitUntil(() => rig.Requests > serial + 2, 5000), "the serial meter is not polled");
+                    int ble = bleRequests;
+                    serial = rig.Requests;
+                    Thread.Sleep(1000);
+                    Assert.Equal(ble, bleRequests);
+                    Assert.True(rig.Requests > serial, "the serial meter is no longer polled");
+                    Assert.Equal(Rig.ProgramPort + ": Connected", Rig.OnUi(() => Status(main)));
                 }
                 finally
                 {
                     Close(main, bleForm);
+                    foreach (Process p in new[] { bleMeter, socat })
+                    {
+                        p.Kill();
+                        p.WaitForExit();
+                    }
                 }
             }
         }

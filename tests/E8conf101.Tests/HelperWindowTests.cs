@@ -6,7 +6,7 @@ using Xunit;
 namespace E8conf101.Tests
 {
     /// <summary>
-    /// The helper windows the main window's buttons open on the shared link (issue 8): the Ethernet
+    /// The helper windows the main window's buttons open on the shared link: the Ethernet
     /// window against the meter stand-in's registers 0x0547.. and 0x3003, and the main window given
     /// back with polling running when a helper window closes.
     /// </summary>

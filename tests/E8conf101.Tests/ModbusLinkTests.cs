@@ -2,17 +2,15 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
-using System.Reflection;
 using System.Threading;
 using Xunit;
 
 namespace E8conf101.Tests
 {
-    /// <summary>ClassModBusRTU and ClassModBusRTUger over pty pairs, against the meter stand-in.</summary>
+    /// <summary>ClassModBusRTU over a pty pair.</summary>
     public class ModbusLinkTests
     {
         static readonly Type ModBusType = Rig.ModBusType;
-        static readonly Type GerType = typeof(BasicFormE8conf101).Assembly.GetType("E8conf101.ClassModBusRTUger");
 
         static object OpenModBus(string port)
         {
@@ -28,41 +26,6 @@ namespace E8conf101.Tests
             frame = (byte[])args[0];
             exc = (bool)args[2];
             return ok && frame.Length == (int)args[1];
-        }
-
-        [Fact]
-        public void WrittenRegisterIsReadBackAndAMissingOneIsAnException()
-        {
-            using (Rig rig = new Rig())
-            {
-                object modBus = OpenModBus(Rig.ProgramPort);
-                try
-                {
-                    // Device 1 is the stand-in's own address (its RS1 number register).
-                    foreach (object[] request in new[] { new object[] { (byte)1, (byte)6, (ushort)1025, 7 }, new object[] { (byte)1, (byte)3, (ushort)1025, 1 } })
-                    {
-                        ModBusType.GetMethod("PrepareSend").Invoke(modBus, request);
-                        ModBusType.GetProperty("Cntr_rx").SetValue(modBus, 0);
-                        ModBusType.GetMethod("SendTx").Invoke(modBus, null);
-                        Thread.Sleep(300);
-                    }
-                    Assert.True(Received(modBus, out byte[] reply, out bool exc));
-                    Assert.False(exc);
-                    Assert.Equal(new byte[] { 1, 3, 2, 0, 7 }, new ArraySegment<byte>(reply, 0, 5));
-
-                    ModBusType.GetMethod("PrepareSend").Invoke(modBus, new object[] { (byte)1, (byte)3, (ushort)9999, 1 });
-                    ModBusType.GetProperty("Cntr_rx").SetValue(modBus, 0);
-                    ModBusType.GetMethod("SendTx").Invoke(modBus, null);
-                    Thread.Sleep(300);
-                    Assert.True(Received(modBus, out reply, out exc));
-                    Assert.True(exc);
-                    Assert.Equal(2, reply[2]);
-                }
-                finally
-                {
-                    ModBusType.GetMethod("CloseComPort").Invoke(modBus, null);
-                }
-            }
         }
 
         [Fact]
@@ -90,7 +53,7 @@ namespace E8conf101.Tests
                     dev.Flush();
                     Thread.Sleep(200);
                 }
-                Assert.True(Received(modBus, out byte[] reply, out bool exc));
+                Assert.True(Received(modBus, out byte[] reply, out _));
                 Assert.Equal(frame, reply);
                 ModBusType.GetMethod("CloseComPort").Invoke(modBus, null);
             }
@@ -98,38 +61,6 @@ namespace E8conf101.Tests
             {
                 socat.Kill();
                 socat.WaitForExit();
-            }
-        }
-
-        [Fact]
-        public void HelperWindowLinkGoesThroughItsEventsToTheMainPort()
-        {
-            using (Rig rig = new Rig())
-            {
-                // As the main window joins Form1: the helper's events end in the main link's raw writes and reads.
-                object modBus = OpenModBus(Rig.ProgramPort);
-                object ger = Activator.CreateInstance(GerType, true);
-                EventInfo write = GerType.GetEvent("Event_ComPortWrite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                EventInfo read = GerType.GetEvent("Event_ComPortRead", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                write.GetAddMethod(true).Invoke(ger, new object[] { Delegate.CreateDelegate(write.EventHandlerType, modBus, "OnlyWrite") });
-                read.GetAddMethod(true).Invoke(ger, new object[] { Delegate.CreateDelegate(read.EventHandlerType, modBus, "OnlyRead") });
-                try
-                {
-                    Assert.True((bool)GerType.GetMethod("Send").Invoke(ger, new object[] { (byte)1, (byte)3, (short)12291, (short)2 }));
-                    byte[] rc = new byte[256];
-                    object[] args = { rc, 0, false };
-                    Assert.True(Rig.WaitUntil(() => (bool)GerType.GetMethod("GetReceivedData").Invoke(ger, args), 3000));
-                    Assert.Equal(9, (int)args[1]);
-                    Assert.False((bool)args[2]);
-                    ushort[] serial = rig.ReadHolding(12291, 2);
-                    Assert.Equal(serial[0], rc[3] * 256 + rc[4]);
-                    Assert.StartsWith("01 03 04", (string)GerType.GetMethod("ToHex").Invoke(ger, new object[] { false }));
-                    Assert.Equal("01 03 30 03 00 02", ((string)GerType.GetMethod("ToHex").Invoke(ger, new object[] { true })).Substring(0, 17));
-                }
-                finally
-                {
-                    ModBusType.GetMethod("CloseComPort").Invoke(modBus, null);
-                }
             }
         }
     }

@@ -27,6 +27,10 @@ namespace E8conf101.Tests
 
         private readonly Process[] processes;
         private readonly object query;
+        private int requests;
+
+        /// <summary>Requests the meter has taken on DevicePort, the program's link.</summary>
+        public int Requests { get { return requests; } }
 
         public Rig()
         {
@@ -41,7 +45,7 @@ namespace E8conf101.Tests
             try
             {
                 WaitUntil(() => File.Exists(ProgramPort) && File.Exists(DevicePort) && File.Exists(QueryPort) && File.Exists(QueryPort + "dev"), 5000);
-                processes[2] = Start("mono", Path.Combine(Root, "stubs/meter/bin/Release/net48/Meter.exe") + " " + DevicePort + " " + QueryPort + "dev");
+                processes[2] = StartMeter(DevicePort + " " + QueryPort + "dev", () => Interlocked.Increment(ref requests));
                 query = Activator.CreateInstance(ModBusType, true);
                 Assert.True((bool)ModBusType.GetMethod("OpenComPort").Invoke(query, new object[] { QueryPort, 9600, System.IO.Ports.Parity.None }));
                 Assert.True(WaitUntil(() => ReadHolding(12291, 1) != null, 5000), "the meter stand-in does not answer");
@@ -95,6 +99,16 @@ namespace E8conf101.Tests
         public void WriteHolding(ushort addr, int value)
         {
             Assert.NotNull(Ask(6, addr, value));
+        }
+
+        /// <summary>A meter stand-in on ports; onRequest runs for each request its log shows on the first one.</summary>
+        public static Process StartMeter(string ports, Action onRequest)
+        {
+            Process p = Process.Start(new ProcessStartInfo("mono", Path.Combine(Root, "stubs/meter/bin/Release/net48/Meter.exe") + " " + ports)
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            p.OutputDataReceived += (sender, e) => { if (e.Data != null && e.Data.StartsWith("port 1: ")) onRequest(); };
+            p.BeginOutputReadLine();
+            return p;
         }
 
         private static Process Start(string file, string args)
