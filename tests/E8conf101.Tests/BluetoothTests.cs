@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -59,10 +58,7 @@ namespace E8conf101.Tests
             {
                 // The BLE device's UART is a second pair with a meter of its own; the serial one (Rig's) is renamed "SE".
                 string bleUart = Rig.QueryPort + "-ble";
-                File.Delete(bleUart);
-                File.Delete(bleUart + "dev");
-                Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + bleUart + " pty,raw,echo=0,link=" + bleUart + "dev") { UseShellExecute = false });
-                Rig.WaitUntil(() => File.Exists(bleUart) && File.Exists(bleUart + "dev"), 5000);
+                Process socat = Rig.PtyPair(bleUart, bleUart + "dev");
                 int bleRequests = 0;
                 Process bleMeter = Rig.StartMeter(bleUart + "dev", () => Interlocked.Increment(ref bleRequests));
                 rig.WriteHolding(20480, 0x5345);

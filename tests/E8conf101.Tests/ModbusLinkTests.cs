@@ -32,12 +32,9 @@ namespace E8conf101.Tests
         public void ReplyArrivingInTwoReadsIsTakenWhole()
         {
             string program = Rig.QueryPort + "-split", device = Rig.QueryPort + "-split-dev";
-            File.Delete(program);
-            File.Delete(device);
-            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + program + " pty,raw,echo=0,link=" + device) { UseShellExecute = false });
+            Process socat = Rig.PtyPair(program, device);
             try
             {
-                Rig.WaitUntil(() => File.Exists(program) && File.Exists(device), 5000);
                 object modBus = OpenModBus(program);
                 byte[] frame = { 1, 3, 2, 1, 2, 0, 0 };        // a reply: two data bytes, CRC below
                 object[] args = { frame, 0, 7, true };

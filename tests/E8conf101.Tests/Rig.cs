@@ -34,17 +34,11 @@ namespace E8conf101.Tests
 
         public Rig()
         {
-            // A socat killed by an earlier run leaves its links behind: remove them, so the wait below sees the new ones.
-            foreach (string link in new[] { ProgramPort, DevicePort, QueryPort, QueryPort + "dev" }) File.Delete(link);
-            processes = new[]
-            {
-                Start("socat", "pty,raw,echo=0,link=" + ProgramPort + " pty,raw,echo=0,link=" + DevicePort),
-                Start("socat", "pty,raw,echo=0,link=" + QueryPort + " pty,raw,echo=0,link=" + QueryPort + "dev"),
-                null,
-            };
+            processes = new Process[3];
             try
             {
-                WaitUntil(() => File.Exists(ProgramPort) && File.Exists(DevicePort) && File.Exists(QueryPort) && File.Exists(QueryPort + "dev"), 5000);
+                processes[0] = PtyPair(ProgramPort, DevicePort);
+                processes[1] = PtyPair(QueryPort, QueryPort + "dev");
                 processes[2] = StartMeter(DevicePort + " " + QueryPort + "dev", () => Interlocked.Increment(ref requests));
                 query = Activator.CreateInstance(ModBusType, true);
                 Assert.True((bool)ModBusType.GetMethod("OpenComPort").Invoke(query, new object[] { QueryPort, 9600, System.IO.Ports.Parity.None }));
@@ -111,9 +105,15 @@ namespace E8conf101.Tests
             return p;
         }
 
-        private static Process Start(string file, string args)
+        /// <summary>A socat pty pair linked at a and b, once both links stand.</summary>
+        public static Process PtyPair(string a, string b)
         {
-            return Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false });
+            // A socat killed by an earlier run leaves its links behind: remove them, so the wait below sees the new ones.
+            File.Delete(a);
+            File.Delete(b);
+            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + a + " pty,raw,echo=0,link=" + b) { UseShellExecute = false });
+            WaitUntil(() => File.Exists(a) && File.Exists(b), 5000);
+            return socat;
         }
 
         private static string FindRoot()
