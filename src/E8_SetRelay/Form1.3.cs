@@ -80,7 +80,7 @@ namespace E8_SetRelay
 			}
 			catch
 			{ }
-			if (j > 0XFF || j < 0)
+			if (j > 0XFF || j < 1)
 			{
 				MessageBox.Show("Допустимый диапазон значений: 1 ... 255", "Не правильные данные.");
 				j = 0XFE;
@@ -140,6 +140,12 @@ namespace E8_SetRelay
 				MessageBox.Show("Допустимый диапазон значений: 0 ... "
 												+ MAX_LEVEL.ToString("F2"), "Не правильные данные.");
 				dd = MAX_LEVEL;
+			}
+			if (dd < 0)
+			{
+				MessageBox.Show("Допустимый диапазон значений: 0 ... "
+												+ MAX_LEVEL.ToString("F2"), "Не правильные данные.");
+				dd = 0;
 			}
 			return dd.ToString("F2");
 		}
@@ -256,9 +262,10 @@ namespace E8_SetRelay
 		private string LoadConfig()
 		{
 			string du_program = "";
+			FileStream fs = null;
 			try
 			{
-				FileStream fs = new FileStream(Path.GetDirectoryName(Application.ExecutablePath)
+				fs = new FileStream(Path.GetDirectoryName(Application.ExecutablePath)
 								   + "\\E8_SetRelay.xml",
 								   FileMode.Open);
 				XmlTextReader textReader = new XmlTextReader(fs);
@@ -309,7 +316,9 @@ namespace E8_SetRelay
 				fs.Close();
 			}
 			catch (Exception)
-			{ }
+			{
+				fs?.Close();
+			}
 			GetStart();
 			return du_program;
 		}

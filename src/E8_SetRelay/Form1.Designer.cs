@@ -630,7 +630,7 @@ namespace E8_SetRelay
             "19200",
             "28800",
             "38400",
-            "58600",
+            "57600",
             "115200"});
             this.toolStripComboBoxBaud.Name = "toolStripComboBoxBaud";
             this.toolStripComboBoxBaud.Size = new System.Drawing.Size(121, 23);

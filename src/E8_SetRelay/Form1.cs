@@ -16,7 +16,7 @@ namespace E8_SetRelay
         string execution = "";
 
         //Скорости
-        int[] BaudTable = { 1200, 2400, 4800, 9600, 19200, 28800, 38400, 58600, 115200 };
+        int[] BaudTable = { 1200, 2400, 4800, 9600, 19200, 28800, 38400, 57600, 115200 };
 
         /// <summary>
         /// -1 marks baud and parity as not yet chosen; valid choices are non-negative.
