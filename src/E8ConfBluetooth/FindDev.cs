@@ -25,9 +25,12 @@ namespace E8ConfBluetooth
 		/// <summary>Обработчик события "Изменение значения в текстовом поле Серийный номер"</summary>
 		private void SerNumTextBox_TextChanged(object sender, EventArgs e)
 		{TextBox tbox = (TextBox)sender;
-			myWorkVsElements.OnlyDigitsLength(tbox.Text,5);
+			string s = myWorkVsElements.OnlyDigitsLength(tbox.Text,5);
 			int pos = tbox.SelectionStart;
 			int l = tbox.Text.Length;
+			if (s != tbox.Text)
+			{tbox.Text = s;tbox.SelectionStart = Math.Max(0, pos - (l - s.Length));
+			}
 		}
 		/// <summary>Делегат события "Начать поиск"</summary>
 		internal delegate void StartFind();
