@@ -384,7 +384,7 @@ namespace E8conf101
 
             pt = this.Location;
             pt.X += 350;
-            pt.Y += DEV_PASSW_RESET;
+            pt.Y += 60;
             bleForm.Location = pt;
 
             bleForm.Show();

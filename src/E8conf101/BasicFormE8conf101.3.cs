@@ -211,8 +211,9 @@ namespace E8conf101
 
 
         /// <summary>
-        /// More than three arguments replace the saved settings; with three or fewer, or none, the
-        /// XML file is read. Settings are loaded before the port is opened below.
+        /// More than four arguments replace the saved settings, as BasicForm_Load reads five; with
+        /// four or fewer, or none, the XML file is read. Settings are loaded before the port is
+        /// opened below.
         /// </summary>
         public BasicFormE8conf101(String[] args)
         {
@@ -220,7 +221,7 @@ namespace E8conf101
 
             if (args != null)
             {
-                if (args.Length > 3)
+                if (args.Length > 4)
                     inArgs = args;
                 else
                     GetParamFromFile();
@@ -336,6 +337,7 @@ namespace E8conf101
 
                             DebugSize.Width = Convert.ToInt32(r1.GetAttribute("DebugSizeWidth"));
                             DebugSize.Height = Convert.ToInt32(r1.GetAttribute("DebugSizeHeight"));
+                            Debug_Window.Size = DebugSize;
 
                         }
                         catch
@@ -511,7 +513,7 @@ namespace E8conf101
                     inArgs[3] = "n";
                     if (ParityComboBox.SelectedIndex == 1) inArgs[3] = "o";
                     else if (ParityComboBox.SelectedIndex == 2) inArgs[3] = "e";
-                    NumDev1ComboBox.Text = inArgs[4];
+                    inArgs[4] = NumDev1ComboBox.Text;
                     Process prog = new Process();
                     prog.StartInfo.FileName = inArgs[0] + ".exe";
                     prog.StartInfo.Arguments = (inArgs[0] + " " + NameComPort + " " + BaudRate.ToString() + " " + inArgs[3] + " " + inArgs[4]);

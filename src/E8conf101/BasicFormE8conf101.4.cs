@@ -216,8 +216,11 @@ namespace E8conf101
                 else fErr = true;
                 // A valid identity reply switches polling to 165 and marks every parameter as not
                 // needing a save. On a failed reply neither step is done.
-                setTimerInterval(165);
-                SetColorParameters(NoNeedSaveDevParam);
+                if (!fErr)
+                {
+                    setTimerInterval(165);
+                    SetColorParameters(NoNeedSaveDevParam);
+                }
             }
             else fErr = true;
             return fErr;
@@ -475,9 +478,9 @@ namespace E8conf101
                 An3EndTextBox.Text = f2.ToString("N1");
 
                 // Baud registers are offset by 2 from the combo index, e.g. 2 selects the first
-                // item. A value below 2 gives a negative index and makes SelectedIndex throw.
+                // item. A value below 2, like one past the list, leaves the box as it was.
                 i = (Int16)(getIntFromRx(rc, DEV_Ch1_NOM_SAVE) - 2);
-                if (i < RS1BaudComboBox.Items.Count) RS1BaudComboBox.SelectedIndex = i;
+                if (i >= 0 && i < RS1BaudComboBox.Items.Count) RS1BaudComboBox.SelectedIndex = i;
                 RS1NumComboBox.Text = getIntFromRx(rc, DEV_Ch3_NOM_SAVE).ToString();
                 RS1ProtComboBox.Text = GetProtocol(getIntFromRx(rc, DEV_Ch2_DENOM_SAVE));
                 RS1ConfComboBox.Text = GetParity(getIntFromRx(rc, DEV_TUN));
@@ -486,7 +489,7 @@ namespace E8conf101
                 Pu25TimeRs1TextBox.Text = f1.ToString("N1");
 
                 i = (Int16)(getIntFromRx(rc, 77) - 2);
-                if (i < RS2BaudComboBox.Items.Count) RS2BaudComboBox.SelectedIndex = i;
+                if (i >= 0 && i < RS2BaudComboBox.Items.Count) RS2BaudComboBox.SelectedIndex = i;
                 RS2NumComboBox.Text = getIntFromRx(rc, 79).ToString();
                 RS2ProtComboBox.Text = GetProtocol(getIntFromRx(rc, 81));
                 RS2ConfComboBox.Text = GetParity(getIntFromRx(rc, 83));
@@ -495,7 +498,7 @@ namespace E8conf101
                 Pu25TimeRs2TextBox.Text = f1.ToString("N1");
 
                 i = (Int16)(getIntFromRx(rc, 121) - 2);
-                if (i < RS3BaudComboBox.Items.Count) RS3BaudComboBox.SelectedIndex = i;
+                if (i >= 0 && i < RS3BaudComboBox.Items.Count) RS3BaudComboBox.SelectedIndex = i;
                 RS3NumComboBox.Text = getIntFromRx(rc, 123).ToString();
                 RS3ProtComboBox.Text = GetProtocol(getIntFromRx(rc, 125));
                 RS3ConfComboBox.Text = GetParity(getIntFromRx(rc, 127));

@@ -717,7 +717,7 @@ namespace E8conf101
             }
             if(answ != "")     // если что то пустое попадется, не присваивай
             {
-                if(Convert.ToInt32(answ) > 255)
+                if(answ.Length > 3 || Convert.ToInt32(answ) > 255)
                 {
                     answ="255";
                 }

@@ -457,9 +457,11 @@ namespace E8conf101
                 }
                 else
                 {
-                    // Dropping the reference on any non-connected status makes isConnected false.
-                    // The next ConnectBleId then has to open the device again.
+                    // Dropping the reference on any non-connected status makes isConnected false,
+                    // and clearing F_isConnect makes the write methods refuse to send. The next
+                    // ConnectBleId then has to open the device again.
                     bluetoothLeDevice = null;
+                    F_isConnect = false;
                     Event_IsDisconnected();
                 }
             }
@@ -488,7 +490,7 @@ namespace E8conf101
         }
         /// <summary>
         /// Resolves the name through knownDevices. An unknown name gives "", which ConnectBleId
-        /// skips. gatDevServices is not null-checked here, so a first connect that fails throws.
+        /// skips. Without a service list from any connect so far it returns false.
         /// </summary>
         internal async Task<bool> ConnectE104Name(string bleName)
         {
@@ -497,6 +499,7 @@ namespace E8conf101
             Id = GetIdBleByName(bleName);
 
             await ConnectBleId(Id);
+            if (gatDevServices == null) return false;
             foreach (GattDeviceService service in gatDevServices)
             {
                 if (DisplayHelpers.GetServiceName(service).Equals(ServiceWorkName))
@@ -507,12 +510,13 @@ namespace E8conf101
             return await getCharacteristics(ServiceWork);
         }
         /// <summary>
-        /// Same sequence as ConnectE104Name, but with a direct id. It needs gatDevServices to have
-        /// been filled by an earlier successful service query.
+        /// Same sequence as ConnectE104Name, but with a direct id. It returns false unless
+        /// gatDevServices was filled by a successful service query.
         /// </summary>
         internal async Task<bool> ConnectE104_ID(string bleDevId)
         {
             await ConnectBleId(bleDevId);
+            if (gatDevServices == null) return false;
             foreach (GattDeviceService service in gatDevServices)
             {
                 if (DisplayHelpers.GetServiceName(service).Equals(ServiceWorkName))
@@ -538,14 +542,11 @@ namespace E8conf101
                     // BT_Code: Get all the child characteristics of a service. Use the cache mode to specify uncached characterstics only 
                     // and the new Async functions to get the characteristics of unpaired devices as well. 
                     GattCharacteristicsResult result = await service.GetCharacteristicsAsync(BluetoothCacheMode.Uncached);
-                    // Retries with no limit and no delay until the uncached query succeeds. If the
-                    // device never answers, this await never completes and the caller stays
-                    // blocked.
-                    while (result.Status != GattCommunicationStatus.Success)
+                    // The uncached query is asked up to ten times in all. A device that never answers
+                    // it takes the else branch below, and the connect fails.
+                    for (int attempt = 1; (attempt < 10) && (result.Status != GattCommunicationStatus.Success); attempt++)
                         result = await service.GetCharacteristicsAsync(BluetoothCacheMode.Uncached);
 
-                    // After the loop above this is always true, so the else branch below never
-                    // runs from that path.
                     if (result.Status == GattCommunicationStatus.Success)
                     {
                         characteristics = result.Characteristics;
@@ -608,20 +609,24 @@ namespace E8conf101
         /// </summary>
         internal bool GetReadDataE104(out byte[] data)
         {
-            if (F_isDataRx)
+            // The buffer is filled on the notification thread, so both sides take it in turn.
+            lock (bufRx)
             {
-                F_isDataRx = false;
-                data = new byte[ctrBufRx];
-                MyLog.d("Ble", "GetReadDataE104: ", ctrBufRx);
-                for (int i = 0; i < ctrBufRx; i++)
+                if (F_isDataRx)
                 {
-                    data[i] = bufRx[i];
+                    F_isDataRx = false;
+                    data = new byte[ctrBufRx];
+                    MyLog.d("Ble", "GetReadDataE104: ", ctrBufRx);
+                    for (int i = 0; i < ctrBufRx; i++)
+                    {
+                        data[i] = bufRx[i];
+                    }
+                    MyLog.d("Ble", "GetReadDataE104: ", data);
+                    return true;
                 }
-                MyLog.d("Ble", "GetReadDataE104: ", data);
-                return true;
+                data = null;
+                return false;
             }
-            data = null;
-            return false;
         }
 
         // Срабатывает когда приходят данные
@@ -655,12 +660,15 @@ namespace E8conf101
         /// </summary>
         private void putInBufRx(byte[] rx)
         {
-            if (!F_isDataRx){ ctrBufRx = 0; F_isDataRx = true; }
-            for (int i=0; i < rx.Length; i++){
-                bufRx[ctrBufRx++] = rx[i];
-             // Keeps ctrBufRx one below the buffer size so the next write lands on index 1023, not
-             // past the end of the 1024-byte array.
-             if (ctrBufRx == NUM_BUF_RX) { ctrBufRx = NUM_BUF_RX - 1; }}
+            lock (bufRx)
+            {
+                if (!F_isDataRx){ ctrBufRx = 0; F_isDataRx = true; }
+                for (int i=0; i < rx.Length; i++){
+                    bufRx[ctrBufRx++] = rx[i];
+                 // Keeps ctrBufRx one below the buffer size so the next write lands on index 1023, not
+                 // past the end of the 1024-byte array.
+                 if (ctrBufRx == NUM_BUF_RX) { ctrBufRx = NUM_BUF_RX - 1; }}
+            }
         }
        
         /// <summary>

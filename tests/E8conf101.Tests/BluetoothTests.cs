@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -99,6 +100,31 @@ namespace E8conf101.Tests
         }
 
         [Fact]
+        public void ALinkTheDeviceDropsTakesNoMoreWrites()
+        {
+            using (Rig rig = new Rig())
+            {
+                BasicFormE8conf101 main = StartScan("C9255T 000123=" + Rig.ProgramPort, out BleForm bleForm);
+                try
+                {
+                    Assert.True(Rig.WaitUntil(() => List(bleForm).Items.Count == 1, 5000), "the stand-in's device is not listed");
+                    Rig.OnUi(() => List(bleForm).SetItemChecked(0, true));
+                    object exchange = Rig.Get(main, "bleExchange");
+                    Assert.True(Rig.WaitUntil(() => (bool)Rig.Get(exchange, "F_isConnect"), 10000), "not connected");
+
+                    // The device goes: its status turns Disconnected without the program asking.
+                    ((IDisposable)Rig.Get(exchange, "bluetoothLeDevice")).Dispose();
+                    Assert.True(Rig.WaitUntil(() => Rig.Get(exchange, "bluetoothLeDevice") == null, 5000), "the drop was not seen");
+                    Assert.False(((Task<bool>)Rig.Call(exchange, "WriteE104bleHex", new byte[] { 1 })).Result);
+                }
+                finally
+                {
+                    Close(main, bleForm);
+                }
+            }
+        }
+
+        [Fact]
         public void UnknownNameIsNotListedAndAPortThatCannotOpenCannotConnect()
         {
             using (Rig rig = new Rig())
@@ -111,6 +137,10 @@ namespace E8conf101.Tests
                     Assert.Equal(new[] { "C9254T 000045" }, Rig.OnUi(() => List(bleForm).Items.Cast<string>().ToArray()));
                     Rig.OnUi(() => List(bleForm).SetItemChecked(0, true));
                     Assert.True(Rig.WaitUntil(() => Status(main) == "Bluetooth Can't connect", 10000), "status: " + Rig.OnUi(() => Status(main)));
+
+                    // No connect so far has brought a service list: connecting by a name the radio does not know fails.
+                    Task<bool> byName = Rig.OnUi(() => (Task<bool>)Rig.Call(Rig.Get(main, "bleExchange"), "ConnectE104Name", "C9255T 000999"));
+                    Assert.False(byName.Result);
                 }
                 finally
                 {

@@ -56,6 +56,8 @@ namespace E8conf101.Tests
         {
             using (var rig = new Rig())
             {
+                rig.WriteHolding(1061, 0);      // RS2's baud code 0 is below the list's first (2): the box keeps its item
+                rig.WriteHolding(1062, 7);      // RS2's number, read after it
                 var f = OpenOnRig();
                 try
                 {
@@ -63,6 +65,7 @@ namespace E8conf101.Tests
                     Assert.True(Rig.WaitUntil(() => HasRead(f), 15000), "brightness 20 and Uab ~100 not shown");
                     Rig.OnUi(() =>
                     {
+                        Assert.Equal("7", C<ComboBox>(f, "RS2NumComboBox").Text);
                         Assert.Equal("ПТ-3000 M-3n RS3 AO3 ETH DI8 DO8 V1.01", C<Label>(f, "VersionLabel").Text.Trim());
                         Assert.Equal("№ 70123", C<Label>(f, "SerNumLabel").Text);
                     });
@@ -154,6 +157,27 @@ namespace E8conf101.Tests
                 }
             }
             finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void ClosingStartsTheCallerWithThePortAndTheDeviceNumberNowShown()
+        {
+            // A caller named first is started at close as "<caller>.exe" with "<caller> port baud parity number".
+            string caller = Path.Combine(Path.GetTempPath(), "e8t-caller"), said = caller + ".out";
+            File.WriteAllText(caller + ".exe", "#!/bin/sh\necho \"$@\" > " + said + "\n");
+            Process.Start("chmod", "+x " + caller + ".exe").WaitForExit();
+            File.Delete(said);
+            using (var rig = new Rig())
+            {
+                var four = Rig.OpenMain(caller, Rig.ProgramPort, "9600", "n");     // four arguments are too few to name a caller
+                Close(four);
+                Assert.True(Rig.OnUi(() => four.IsDisposed), "started with four arguments, the window does not close");
+                var f = Rig.OpenMain(caller, Rig.ProgramPort, "9600", "n", "1");
+                Rig.OnUi(() => C<ComboBox>(f, "NumDev1ComboBox").Text = "7");
+                Close(f);
+                Assert.True(Eventually(() => File.Exists(said) && File.ReadAllText(said).Length > 0, 5000), "the caller was not started");
+                Assert.Equal(caller + " " + Rig.ProgramPort + " 9600 n 7", File.ReadAllText(said).Trim());
+            }
         }
 
         [Fact]
