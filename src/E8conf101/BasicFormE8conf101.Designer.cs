@@ -201,7 +201,7 @@ namespace E8conf101
             BasicMenuStrip.Location = new Point(0, 0);
             BasicMenuStrip.Name = "BasicMenuStrip";
             BasicMenuStrip.RenderMode = ToolStripRenderMode.System;
-            BasicMenuStrip.Size = new Size(812, DEV_AN1_END_SAVE);
+            BasicMenuStrip.Size = new Size(812, 24);
             BasicMenuStrip.TabIndex = 0;
             BasicMenuStrip.Text = "menuStrip1";
             // 
@@ -211,7 +211,7 @@ namespace E8conf101
             ComToolStripMenuItem.CheckOnClick = true;
             ComToolStripMenuItem.CheckState = CheckState.Checked;
             ComToolStripMenuItem.Name = "ComToolStripMenuItem";
-            ComToolStripMenuItem.Size = new Size(76, DEV_AN3_TYPE_SAVE);
+            ComToolStripMenuItem.Size = new Size(76, 20);
             ComToolStripMenuItem.Text = "COM порт";
             // 
             // BaudToolStripMenuItem
@@ -219,7 +219,7 @@ namespace E8conf101
             BaudToolStripMenuItem.AutoSize = false;
             BaudToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { Baud0ToolStripMenuItem, Baud1ToolStripMenuItem, Baud2ToolStripMenuItem, Baud3ToolStripMenuItem, Baud4ToolStripMenuItem, Baud5ToolStripMenuItem, Baud6ToolStripMenuItem, Baud7ToolStripMenuItem, Baud8ToolStripMenuItem });
             BaudToolStripMenuItem.Name = "BaudToolStripMenuItem";
-            BaudToolStripMenuItem.Size = new Size(122, DEV_AN3_TYPE_SAVE);
+            BaudToolStripMenuItem.Size = new Size(122, 20);
             BaudToolStripMenuItem.Text = "Скорость обмена";
             // 
             // Baud0ToolStripMenuItem
@@ -227,7 +227,7 @@ namespace E8conf101
             Baud0ToolStripMenuItem.AutoSize = false;
             Baud0ToolStripMenuItem.CheckOnClick = true;
             Baud0ToolStripMenuItem.Name = "Baud0ToolStripMenuItem";
-            Baud0ToolStripMenuItem.Size = new Size(NUM_CNTR_WDT, DEV_AN2_BEG_SAVE);
+            Baud0ToolStripMenuItem.Size = new Size(100, 22);
             Baud0ToolStripMenuItem.Tag = "0";
             Baud0ToolStripMenuItem.Text = "1200";
             Baud0ToolStripMenuItem.TextAlign = ContentAlignment.MiddleLeft;
@@ -238,7 +238,7 @@ namespace E8conf101
             Baud1ToolStripMenuItem.AutoSize = false;
             Baud1ToolStripMenuItem.CheckOnClick = true;
             Baud1ToolStripMenuItem.Name = "Baud1ToolStripMenuItem";
-            Baud1ToolStripMenuItem.Size = new Size(NUM_CNTR_WDT, DEV_AN2_BEG_SAVE);
+            Baud1ToolStripMenuItem.Size = new Size(100, 22);
             Baud1ToolStripMenuItem.Tag = "1";
             Baud1ToolStripMenuItem.Text = "2400";
             Baud1ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -248,7 +248,7 @@ namespace E8conf101
             Baud2ToolStripMenuItem.AutoSize = false;
             Baud2ToolStripMenuItem.CheckOnClick = true;
             Baud2ToolStripMenuItem.Name = "Baud2ToolStripMenuItem";
-            Baud2ToolStripMenuItem.Size = new Size(NUM_CNTR_WDT, DEV_AN2_BEG_SAVE);
+            Baud2ToolStripMenuItem.Size = new Size(100, 22);
             Baud2ToolStripMenuItem.Tag = "2";
             Baud2ToolStripMenuItem.Text = "4800";
             Baud2ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -260,7 +260,7 @@ namespace E8conf101
             Baud3ToolStripMenuItem.CheckOnClick = true;
             Baud3ToolStripMenuItem.CheckState = CheckState.Checked;
             Baud3ToolStripMenuItem.Name = "Baud3ToolStripMenuItem";
-            Baud3ToolStripMenuItem.Size = new Size(NUM_CNTR_WDT, DEV_AN2_BEG_SAVE);
+            Baud3ToolStripMenuItem.Size = new Size(100, 22);
             Baud3ToolStripMenuItem.Tag = "3";
             Baud3ToolStripMenuItem.Text = "9600";
             Baud3ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -270,7 +270,7 @@ namespace E8conf101
             Baud4ToolStripMenuItem.AutoSize = false;
             Baud4ToolStripMenuItem.CheckOnClick = true;
             Baud4ToolStripMenuItem.Name = "Baud4ToolStripMenuItem";
-            Baud4ToolStripMenuItem.Size = new Size(NUM_CNTR_WDT, DEV_AN2_BEG_SAVE);
+            Baud4ToolStripMenuItem.Size = new Size(100, 22);
             Baud4ToolStripMenuItem.Tag = "4";
             Baud4ToolStripMenuItem.Text = "19200";
             Baud4ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -280,7 +280,7 @@ namespace E8conf101
             Baud5ToolStripMenuItem.AutoSize = false;
             Baud5ToolStripMenuItem.CheckOnClick = true;
             Baud5ToolStripMenuItem.Name = "Baud5ToolStripMenuItem";
-            Baud5ToolStripMenuItem.Size = new Size(NUM_CNTR_WDT, DEV_AN2_BEG_SAVE);
+            Baud5ToolStripMenuItem.Size = new Size(100, 22);
             Baud5ToolStripMenuItem.Tag = "5";
             Baud5ToolStripMenuItem.Text = "28800";
             Baud5ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -288,7 +288,7 @@ namespace E8conf101
             // Baud6ToolStripMenuItem
             // 
             Baud6ToolStripMenuItem.Name = "Baud6ToolStripMenuItem";
-            Baud6ToolStripMenuItem.Size = new Size(110, DEV_AN2_BEG_SAVE);
+            Baud6ToolStripMenuItem.Size = new Size(110, 22);
             Baud6ToolStripMenuItem.Tag = "6";
             Baud6ToolStripMenuItem.Text = "38400";
             Baud6ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -296,7 +296,7 @@ namespace E8conf101
             // Baud7ToolStripMenuItem
             // 
             Baud7ToolStripMenuItem.Name = "Baud7ToolStripMenuItem";
-            Baud7ToolStripMenuItem.Size = new Size(110, DEV_AN2_BEG_SAVE);
+            Baud7ToolStripMenuItem.Size = new Size(110, 22);
             Baud7ToolStripMenuItem.Tag = "7";
             Baud7ToolStripMenuItem.Text = "57600";
             Baud7ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -304,7 +304,7 @@ namespace E8conf101
             // Baud8ToolStripMenuItem
             // 
             Baud8ToolStripMenuItem.Name = "Baud8ToolStripMenuItem";
-            Baud8ToolStripMenuItem.Size = new Size(110, DEV_AN2_BEG_SAVE);
+            Baud8ToolStripMenuItem.Size = new Size(110, 22);
             Baud8ToolStripMenuItem.Tag = "8";
             Baud8ToolStripMenuItem.Text = "115200";
             Baud8ToolStripMenuItem.Click += ToolStripMenuItem_CheckedChanged;
@@ -312,35 +312,35 @@ namespace E8conf101
             // StartToolStripMenuItem
             // 
             StartToolStripMenuItem.Name = "StartToolStripMenuItem";
-            StartToolStripMenuItem.Size = new Size(DEV_RS3_PU25_PAR_SAVE, DEV_AN3_TYPE_SAVE);
+            StartToolStripMenuItem.Size = new Size(50, 20);
             StartToolStripMenuItem.Text = "Старт";
             StartToolStripMenuItem.Click += StartToolStripMenuItem_Click;
             // 
             // StopToolStripMenuItem
             // 
             StopToolStripMenuItem.Name = "StopToolStripMenuItem";
-            StopToolStripMenuItem.Size = new Size(DEV_RS2_CONF_SAVE, DEV_AN3_TYPE_SAVE);
+            StopToolStripMenuItem.Size = new Size(46, 20);
             StopToolStripMenuItem.Text = "Стоп";
             StopToolStripMenuItem.Click += StopToolStripMenuItem_Click;
             // 
             // DebugToolStripMenuItem
             // 
             DebugToolStripMenuItem.Name = "DebugToolStripMenuItem";
-            DebugToolStripMenuItem.Size = new Size(DEV_SHEME_SAVE, DEV_AN3_TYPE_SAVE);
+            DebugToolStripMenuItem.Size = new Size(64, 20);
             DebugToolStripMenuItem.Text = "Отладка";
             DebugToolStripMenuItem.Click += DebugToolStripMenuItem_Click;
             // 
             // scanBluetoothToolStripMenuItem
             // 
             scanBluetoothToolStripMenuItem.Name = "scanBluetoothToolStripMenuItem";
-            scanBluetoothToolStripMenuItem.Size = new Size(71, DEV_AN3_TYPE_SAVE);
+            scanBluetoothToolStripMenuItem.Size = new Size(71, 20);
             scanBluetoothToolStripMenuItem.Text = "Bluetooth";
             scanBluetoothToolStripMenuItem.Click += scanBluetoothToolStripMenuItem_Click;
             // 
             // SearchToolStripMenuItem
             // 
             SearchToolStripMenuItem.Name = "SearchToolStripMenuItem";
-            SearchToolStripMenuItem.Size = new Size(DEV_F3onlyDIDO, DEV_AN3_TYPE_SAVE);
+            SearchToolStripMenuItem.Size = new Size(54, 20);
             SearchToolStripMenuItem.Text = "Поиск";
             SearchToolStripMenuItem.Click += SearchToolStripMenuItem_Click;
             // 
@@ -348,26 +348,26 @@ namespace E8conf101
             // 
             HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { referenceToolStripMenuItem, AboutToolStripMenuItem });
             HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
-            HelpToolStripMenuItem.Size = new Size(68, DEV_AN3_TYPE_SAVE);
+            HelpToolStripMenuItem.Size = new Size(68, 20);
             HelpToolStripMenuItem.Text = "Помощь";
             HelpToolStripMenuItem.Visible = false;
             // 
             // referenceToolStripMenuItem
             // 
             referenceToolStripMenuItem.Name = "referenceToolStripMenuItem";
-            referenceToolStripMenuItem.Size = new Size(180, DEV_AN2_BEG_SAVE);
+            referenceToolStripMenuItem.Size = new Size(180, 22);
             referenceToolStripMenuItem.Text = "Справка";
             // 
             // AboutToolStripMenuItem
             // 
             AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
-            AboutToolStripMenuItem.Size = new Size(180, DEV_AN2_BEG_SAVE);
+            AboutToolStripMenuItem.Size = new Size(180, 22);
             AboutToolStripMenuItem.Text = "О программе";
             AboutToolStripMenuItem.Click += AboutToolStripMenuItem_Click;
             // 
             // TransmProgressBar
             // 
-            TransmProgressBar.Location = new Point(16, DEV_PASSW_EN_SAVE);
+            TransmProgressBar.Location = new Point(16, 58);
             TransmProgressBar.Maximum = 3;
             TransmProgressBar.Name = "TransmProgressBar";
             TransmProgressBar.Size = new Size(76, 10);
@@ -377,9 +377,9 @@ namespace E8conf101
             // 
             label9.AutoSize = true;
             label9.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            label9.Location = new Point(148, DEV_Ch1_NOM_SAVE);
+            label9.Location = new Point(148, 33);
             label9.Name = "label9";
-            label9.Size = new Size(DEV_SHEME_SAVE, 16);
+            label9.Size = new Size(64, 16);
             label9.TabIndex = 4;
             label9.Text = "№ в сети";
             // 
@@ -389,9 +389,9 @@ namespace E8conf101
             NumDev1ComboBox.ForeColor = Color.Black;
             NumDev1ComboBox.ImeMode = ImeMode.On;
             NumDev1ComboBox.Items.AddRange(new object[] { "253", "254", "255", "1" });
-            NumDev1ComboBox.Location = new Point(214, DEV_RS1_NUM_SAVE);
+            NumDev1ComboBox.Location = new Point(214, 27);
             NumDev1ComboBox.Name = "NumDev1ComboBox";
-            NumDev1ComboBox.Size = new Size(DEV_F3onlyDIDO, DEV_RS1_NUM_SAVE);
+            NumDev1ComboBox.Size = new Size(54, 27);
             NumDev1ComboBox.TabIndex = 6;
             NumDev1ComboBox.Text = "254";
             NumDev1ComboBox.TextChanged += NumDevComboBox_TextChanged;
@@ -400,9 +400,9 @@ namespace E8conf101
             // 
             ComLabel.AutoSize = true;
             ComLabel.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            ComLabel.Location = new Point(12, DEV_RS2_NUM_SAVE);
+            ComLabel.Location = new Point(12, 28);
             ComLabel.Name = "ComLabel";
-            ComLabel.Size = new Size(115, DEV_SAVE_NAME);
+            ComLabel.Size = new Size(115, 13);
             ComLabel.TabIndex = 4;
             ComLabel.Text = "COM порт: не задано";
             // 
@@ -411,53 +411,53 @@ namespace E8conf101
             statusStrip1.Items.AddRange(new ToolStripItem[] { SostToolStripStatusLabel, StateToolStripStatusLabel, SearchNumStripStatusLabel, CounterNumToolStripStatusLabel });
             statusStrip1.Location = new Point(0, 551);
             statusStrip1.Name = "statusStrip1";
-            statusStrip1.Size = new Size(812, DEV_AN2_BEG_SAVE);
-            statusStrip1.TabIndex = DEV_AN1_PAR_SAVE;
+            statusStrip1.Size = new Size(812, 22);
+            statusStrip1.TabIndex = 15;
             statusStrip1.Text = "statusStrip1";
             // 
             // SostToolStripStatusLabel
             // 
             SostToolStripStatusLabel.Name = "SostToolStripStatusLabel";
-            SostToolStripStatusLabel.Size = new Size(0, DEV_AN3_PAR_SAVE);
+            SostToolStripStatusLabel.Size = new Size(0, 17);
             // 
             // StateToolStripStatusLabel
             // 
             StateToolStripStatusLabel.Name = "StateToolStripStatusLabel";
-            StateToolStripStatusLabel.Size = new Size(91, DEV_AN3_PAR_SAVE);
+            StateToolStripStatusLabel.Size = new Size(91, 17);
             StateToolStripStatusLabel.Text = "                            ";
             // 
             // SearchNumStripStatusLabel
             // 
             SearchNumStripStatusLabel.Name = "SearchNumStripStatusLabel";
-            SearchNumStripStatusLabel.Size = new Size(85, DEV_AN3_PAR_SAVE);
+            SearchNumStripStatusLabel.Size = new Size(85, 17);
             SearchNumStripStatusLabel.Text = "                          ";
             // 
             // CounterNumToolStripStatusLabel
             // 
             CounterNumToolStripStatusLabel.Name = "CounterNumToolStripStatusLabel";
-            CounterNumToolStripStatusLabel.Size = new Size(79, DEV_AN3_PAR_SAVE);
+            CounterNumToolStripStatusLabel.Size = new Size(79, 17);
             CounterNumToolStripStatusLabel.Text = "                        ";
             // 
             // BaudLabel
             // 
             BaudLabel.AutoSize = true;
             BaudLabel.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            BaudLabel.Location = new Point(12, DEV_RS1_PROT_SAVE);
+            BaudLabel.Location = new Point(12, 42);
             BaudLabel.Name = "BaudLabel";
-            BaudLabel.Size = new Size(113, DEV_SAVE_NAME);
+            BaudLabel.Size = new Size(113, 13);
             BaudLabel.TabIndex = 4;
             BaudLabel.Text = "Скорость: не задано";
             // 
             // SumNumericUpDown
             // 
             SumNumericUpDown.BackColor = Color.FromArgb(224, 224, 224);
-            SumNumericUpDown.Location = new Point(214, DEV_PASSW_ENTER);
+            SumNumericUpDown.Location = new Point(214, 56);
             SumNumericUpDown.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
             SumNumericUpDown.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             SumNumericUpDown.Name = "SumNumericUpDown";
             SumNumericUpDown.ReadOnly = true;
-            SumNumericUpDown.Size = new Size(DEV_F3onlyDIDO, DEV_AN3_TYPE_SAVE);
-            SumNumericUpDown.TabIndex = DEV_RS3_BAUD_SAVE;
+            SumNumericUpDown.Size = new Size(54, 20);
+            SumNumericUpDown.TabIndex = 32;
             SumNumericUpDown.Value = new decimal(new int[] { 1, 0, 0, 0 });
             SumNumericUpDown.ValueChanged += SumNumericUpDown_ValueChanged;
             // 
@@ -465,38 +465,38 @@ namespace E8conf101
             // 
             label1.AutoSize = true;
             label1.Font = new Font("Tahoma", 9.75F);
-            label1.Location = new Point(158, DEV_PASSW_NEW_SAVE);
+            label1.Location = new Point(158, 57);
             label1.Name = "label1";
-            label1.Size = new Size(DEV_RS3_PU25_TIME_SAVE, 16);
-            label1.TabIndex = DEV_Ch1_NOM_SAVE;
+            label1.Size = new Size(53, 16);
+            label1.TabIndex = 33;
             label1.Text = "Усредн.";
             // 
             // VersionLabel
             // 
             VersionLabel.AutoSize = true;
-            VersionLabel.Location = new Point(274, DEV_RS2_NUM_SAVE);
+            VersionLabel.Location = new Point(274, 28);
             VersionLabel.Name = "VersionLabel";
-            VersionLabel.Size = new Size(DEV_Ch2_DENOM_SAVE, DEV_SAVE_NAME);
-            VersionLabel.TabIndex = DEV_Ch2_NOM_SAVE;
+            VersionLabel.Size = new Size(37, 13);
+            VersionLabel.TabIndex = 34;
             VersionLabel.Text = "_____";
             // 
             // Unit20000CheckBox
             // 
             Unit20000CheckBox.AutoSize = true;
-            Unit20000CheckBox.Location = new Point(277, DEV_BRIGHT_SAVE);
+            Unit20000CheckBox.Location = new Point(277, 59);
             Unit20000CheckBox.Name = "Unit20000CheckBox";
-            Unit20000CheckBox.Size = new Size(72, DEV_AN3_PAR_SAVE);
-            Unit20000CheckBox.TabIndex = DEV_Ch1_DENOM_SAVE;
+            Unit20000CheckBox.Size = new Size(72, 17);
+            Unit20000CheckBox.TabIndex = 36;
             Unit20000CheckBox.Text = "Ед.20000";
             Unit20000CheckBox.UseVisualStyleBackColor = true;
             // 
             // SerNumLabel
             // 
             SerNumLabel.AutoSize = true;
-            SerNumLabel.Location = new Point(274, DEV_RS3_PROT_SAVE);
+            SerNumLabel.Location = new Point(274, 44);
             SerNumLabel.Name = "SerNumLabel";
-            SerNumLabel.Size = new Size(DEV_Ch2_DENOM_SAVE, DEV_SAVE_NAME);
-            SerNumLabel.TabIndex = DEV_RS1_PU25_PAR_SAVE;
+            SerNumLabel.Size = new Size(37, 13);
+            SerNumLabel.TabIndex = 48;
             SerNumLabel.Text = "_____";
             // 
             // panel1
@@ -611,13 +611,13 @@ namespace E8conf101
             panel1.Location = new Point(0, 102);
             panel1.Name = "panel1";
             panel1.Size = new Size(812, 446);
-            panel1.TabIndex = DEV_RS2_PU25_PAR_SAVE;
+            panel1.TabIndex = 49;
             // 
             // EthConfButton
             // 
             EthConfButton.Location = new Point(690, 417);
             EthConfButton.Name = "EthConfButton";
-            EthConfButton.Size = new Size(101, DEV_AN3_BEG_SAVE);
+            EthConfButton.Size = new Size(101, 23);
             EthConfButton.TabIndex = 125;
             EthConfButton.Text = "Конф. Ethernet";
             EthConfButton.UseVisualStyleBackColor = true;
@@ -627,7 +627,7 @@ namespace E8conf101
             // 
             RtcButton.Location = new Point(690, 390);
             RtcButton.Name = "RtcButton";
-            RtcButton.Size = new Size(101, DEV_AN3_BEG_SAVE);
+            RtcButton.Size = new Size(101, 23);
             RtcButton.TabIndex = 121;
             RtcButton.Text = "Контроль часов";
             toolTip1.SetToolTip(RtcButton, "Конфигурирование реле и дискретных входов.");
@@ -638,7 +638,7 @@ namespace E8conf101
             // 
             IndConfButton.Location = new Point(349, 390);
             IndConfButton.Name = "IndConfButton";
-            IndConfButton.Size = new Size(96, DEV_AN3_BEG_SAVE);
+            IndConfButton.Size = new Size(96, 23);
             IndConfButton.TabIndex = 120;
             IndConfButton.Text = "Конф.Индикац.";
             IndConfButton.UseVisualStyleBackColor = true;
@@ -648,7 +648,7 @@ namespace E8conf101
             // 
             RelayDIConfButton.Location = new Point(451, 390);
             RelayDIConfButton.Name = "RelayDIConfButton";
-            RelayDIConfButton.Size = new Size(96, DEV_AN3_BEG_SAVE);
+            RelayDIConfButton.Size = new Size(96, 23);
             RelayDIConfButton.TabIndex = 119;
             RelayDIConfButton.Text = "Реле, Дискр.вх.";
             toolTip1.SetToolTip(RelayDIConfButton, "Конфигурирование реле и дискретных входов.");
@@ -671,7 +671,7 @@ namespace E8conf101
             EmptyTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             EmptyTextBox.Location = new Point(296, 417);
             EmptyTextBox.Name = "EmptyTextBox";
-            EmptyTextBox.Size = new Size(DEV_PASSW_RESET, DEV_AN2_BEG_SAVE);
+            EmptyTextBox.Size = new Size(60, 22);
             EmptyTextBox.TabIndex = 117;
             EmptyTextBox.TextAlign = HorizontalAlignment.Center;
             EmptyTextBox.Visible = false;
@@ -697,7 +697,7 @@ namespace E8conf101
             // 
             ResetToMbusLabel.AutoSize = true;
             ResetToMbusLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            ResetToMbusLabel.Location = new Point(DEV_AN3_PAR_SAVE, DEV_AN3_PAR_SAVE);
+            ResetToMbusLabel.Location = new Point(17, 17);
             ResetToMbusLabel.Name = "ResetToMbusLabel";
             ResetToMbusLabel.Size = new Size(244, 16);
             ResetToMbusLabel.TabIndex = 114;
@@ -707,7 +707,7 @@ namespace E8conf101
             // 
             ProtNowLabel.AutoSize = true;
             ProtNowLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            ProtNowLabel.Location = new Point(1, DEV_FIND_BY_SN);
+            ProtNowLabel.Location = new Point(1, 66);
             ProtNowLabel.Name = "ProtNowLabel";
             ProtNowLabel.Size = new Size(102, 16);
             ProtNowLabel.TabIndex = 115;
@@ -716,9 +716,9 @@ namespace E8conf101
             // Pu25checkBox
             // 
             Pu25checkBox.AutoSize = true;
-            Pu25checkBox.Location = new Point(105, DEV_FIND_BY_SN);
+            Pu25checkBox.Location = new Point(105, 66);
             Pu25checkBox.Name = "Pu25checkBox";
-            Pu25checkBox.Size = new Size(DEV_F3onlyDIDO, DEV_AN3_PAR_SAVE);
+            Pu25checkBox.Size = new Size(54, 17);
             Pu25checkBox.TabIndex = 70;
             Pu25checkBox.Text = "ПУ25";
             Pu25checkBox.UseVisualStyleBackColor = true;
@@ -726,9 +726,9 @@ namespace E8conf101
             // Pu25textBox
             // 
             Pu25textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            Pu25textBox.Location = new Point(DEV_RS3_PROT_SAVE, DEV_RS1_PROT_SAVE);
+            Pu25textBox.Location = new Point(44, 42);
             Pu25textBox.Name = "Pu25textBox";
-            Pu25textBox.Size = new Size(DEV_F3fromIP, DEV_AN2_BEG_SAVE);
+            Pu25textBox.Size = new Size(55, 22);
             Pu25textBox.TabIndex = 71;
             Pu25textBox.TextAlign = HorizontalAlignment.Center;
             // 
@@ -737,16 +737,16 @@ namespace E8conf101
             Prot101CheckBox.AutoSize = true;
             Prot101CheckBox.Location = new Point(105, 82);
             Prot101CheckBox.Name = "Prot101CheckBox";
-            Prot101CheckBox.Size = new Size(DEV_RS3_PROT_SAVE, DEV_AN3_PAR_SAVE);
+            Prot101CheckBox.Size = new Size(44, 17);
             Prot101CheckBox.TabIndex = 113;
             Prot101CheckBox.Text = "101";
             Prot101CheckBox.UseVisualStyleBackColor = true;
             // 
             // Pu25button
             // 
-            Pu25button.Location = new Point(105, DEV_RS1_PROT_SAVE);
+            Pu25button.Location = new Point(105, 42);
             Pu25button.Name = "Pu25button";
-            Pu25button.Size = new Size(72, DEV_AN3_BEG_SAVE);
+            Pu25button.Size = new Size(72, 23);
             Pu25button.TabIndex = 82;
             Pu25button.Text = "Изм.Прот.";
             Pu25button.UseVisualStyleBackColor = true;
@@ -756,9 +756,9 @@ namespace E8conf101
             // 
             Pu25rs1radioButton.AutoSize = true;
             Pu25rs1radioButton.Checked = true;
-            Pu25rs1radioButton.Location = new Point(183, DEV_Ch1_DENOM_SAVE);
+            Pu25rs1radioButton.Location = new Point(183, 36);
             Pu25rs1radioButton.Name = "Pu25rs1radioButton";
-            Pu25rs1radioButton.Size = new Size(69, DEV_AN3_PAR_SAVE);
+            Pu25rs1radioButton.Size = new Size(69, 17);
             Pu25rs1radioButton.TabIndex = 83;
             Pu25rs1radioButton.TabStop = true;
             Pu25rs1radioButton.Text = "RS485/1";
@@ -767,9 +767,9 @@ namespace E8conf101
             // Pu25rs2radioButton
             // 
             Pu25rs2radioButton.AutoSize = true;
-            Pu25rs2radioButton.Location = new Point(183, DEV_RS1_PU25_TIME_SAVE);
+            Pu25rs2radioButton.Location = new Point(183, 51);
             Pu25rs2radioButton.Name = "Pu25rs2radioButton";
-            Pu25rs2radioButton.Size = new Size(69, DEV_AN3_PAR_SAVE);
+            Pu25rs2radioButton.Size = new Size(69, 17);
             Pu25rs2radioButton.TabIndex = 84;
             Pu25rs2radioButton.Text = "RS485/2";
             Pu25rs2radioButton.UseVisualStyleBackColor = true;
@@ -777,9 +777,9 @@ namespace E8conf101
             // Pu25rs3radioButton
             // 
             Pu25rs3radioButton.AutoSize = true;
-            Pu25rs3radioButton.Location = new Point(183, DEV_FIND_BY_SN);
+            Pu25rs3radioButton.Location = new Point(183, 66);
             Pu25rs3radioButton.Name = "Pu25rs3radioButton";
-            Pu25rs3radioButton.Size = new Size(69, DEV_AN3_PAR_SAVE);
+            Pu25rs3radioButton.Size = new Size(69, 17);
             Pu25rs3radioButton.TabIndex = 85;
             Pu25rs3radioButton.Text = "RS485/3";
             Pu25rs3radioButton.UseVisualStyleBackColor = true;
@@ -790,7 +790,7 @@ namespace E8conf101
             ShemeLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             ShemeLabel.Location = new Point(457, 362);
             ShemeLabel.Name = "ShemeLabel";
-            ShemeLabel.Size = new Size(DEV_RS2_PU25_TIME_SAVE, 16);
+            ShemeLabel.Size = new Size(52, 16);
             ShemeLabel.TabIndex = 112;
             ShemeLabel.Text = "Сх.вкл.";
             // 
@@ -802,7 +802,7 @@ namespace E8conf101
             ShemeComboBox.Location = new Point(515, 358);
             ShemeComboBox.Name = "ShemeComboBox";
             ShemeComboBox.RightToLeft = RightToLeft.No;
-            ShemeComboBox.Size = new Size(DEV_Ch3_MULT_SAVE, DEV_AN1_END_SAVE);
+            ShemeComboBox.Size = new Size(63, 24);
             ShemeComboBox.TabIndex = 111;
             ShemeComboBox.Text = "     -";
             ShemeComboBox.TextChanged += ShemeComboBox_SelectedIndexChanged;
@@ -811,13 +811,13 @@ namespace E8conf101
             // 
             SaveParContext.Items.AddRange(new ToolStripItem[] { SaveToolStripMenuItem });
             SaveParContext.Name = "SaveContextMenuStrip";
-            SaveParContext.Size = new Size(99, DEV_AN3_END_SAVE);
+            SaveParContext.Size = new Size(99, 26);
             SaveParContext.Click += SaveParContext_Click;
             // 
             // SaveToolStripMenuItem
             // 
             SaveToolStripMenuItem.Name = "SaveToolStripMenuItem";
-            SaveToolStripMenuItem.Size = new Size(98, DEV_AN2_BEG_SAVE);
+            SaveToolStripMenuItem.Size = new Size(98, 22);
             SaveToolStripMenuItem.Text = "Save";
             // 
             // DenominatorLabel
@@ -858,7 +858,7 @@ namespace E8conf101
             Ch3MultComboBox.Location = new Point(646, 318);
             Ch3MultComboBox.Name = "Ch3MultComboBox";
             Ch3MultComboBox.RightToLeft = RightToLeft.No;
-            Ch3MultComboBox.Size = new Size(DEV_RS2_BAUD_SAVE, DEV_AN3_BEG_SAVE);
+            Ch3MultComboBox.Size = new Size(31, 23);
             Ch3MultComboBox.TabIndex = 107;
             Ch3MultComboBox.Text = "0";
             Ch3MultComboBox.TextChanged += Ch3MultComboBox_TextChanged;
@@ -871,7 +871,7 @@ namespace E8conf101
             Ch2MultComboBox.Location = new Point(646, 289);
             Ch2MultComboBox.Name = "Ch2MultComboBox";
             Ch2MultComboBox.RightToLeft = RightToLeft.No;
-            Ch2MultComboBox.Size = new Size(DEV_RS2_BAUD_SAVE, DEV_AN3_BEG_SAVE);
+            Ch2MultComboBox.Size = new Size(31, 23);
             Ch2MultComboBox.TabIndex = 106;
             Ch2MultComboBox.Text = "0";
             Ch2MultComboBox.TextChanged += Ch2MultComboBox_TextChanged;
@@ -884,7 +884,7 @@ namespace E8conf101
             Ch1MultComboBox.Location = new Point(646, 260);
             Ch1MultComboBox.Name = "Ch1MultComboBox";
             Ch1MultComboBox.RightToLeft = RightToLeft.No;
-            Ch1MultComboBox.Size = new Size(DEV_RS2_BAUD_SAVE, DEV_AN3_BEG_SAVE);
+            Ch1MultComboBox.Size = new Size(31, 23);
             Ch1MultComboBox.TabIndex = 105;
             Ch1MultComboBox.Text = "0";
             Ch1MultComboBox.TextChanged += Ch1MultComboBox_TextChanged;
@@ -893,7 +893,7 @@ namespace E8conf101
             // 
             IzmLabel.AutoSize = true;
             IzmLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            IzmLabel.Location = new Point(DEV_FIND_BY_SN, 8);
+            IzmLabel.Location = new Point(66, 8);
             IzmLabel.Name = "IzmLabel";
             IzmLabel.Size = new Size(82, 16);
             IzmLabel.TabIndex = 104;
@@ -913,7 +913,7 @@ namespace E8conf101
             // 
             Prot101tunButton.Location = new Point(558, 390);
             Prot101tunButton.Name = "Prot101tunButton";
-            Prot101tunButton.Size = new Size(126, DEV_AN3_BEG_SAVE);
+            Prot101tunButton.Size = new Size(126, 23);
             Prot101tunButton.TabIndex = 103;
             Prot101tunButton.Text = "Конф. 101 протокола";
             toolTip1.SetToolTip(Prot101tunButton, "Конфигурирование осуществляется\r\nчерез протокол MODBUS RTU.");
@@ -926,7 +926,7 @@ namespace E8conf101
             BrightTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             BrightTextBox.Location = new Point(710, 104);
             BrightTextBox.Name = "BrightTextBox";
-            BrightTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
+            BrightTextBox.Size = new Size(76, 22);
             BrightTextBox.TabIndex = 101;
             BrightTextBox.Text = "31";
             BrightTextBox.TextAlign = HorizontalAlignment.Center;
@@ -948,7 +948,7 @@ namespace E8conf101
             Pu25TimeRs3TextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Pu25TimeRs3TextBox.Location = new Point(710, 75);
             Pu25TimeRs3TextBox.Name = "Pu25TimeRs3TextBox";
-            Pu25TimeRs3TextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
+            Pu25TimeRs3TextBox.Size = new Size(76, 22);
             Pu25TimeRs3TextBox.TabIndex = 96;
             Pu25TimeRs3TextBox.Text = "0.1";
             Pu25TimeRs3TextBox.TextAlign = HorizontalAlignment.Center;
@@ -959,9 +959,9 @@ namespace E8conf101
             // 
             Pu25TimeRs2TextBox.ContextMenuStrip = SaveParContext;
             Pu25TimeRs2TextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            Pu25TimeRs2TextBox.Location = new Point(710, DEV_RS2_PU25_TIME_SAVE);
+            Pu25TimeRs2TextBox.Location = new Point(710, 52);
             Pu25TimeRs2TextBox.Name = "Pu25TimeRs2TextBox";
-            Pu25TimeRs2TextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
+            Pu25TimeRs2TextBox.Size = new Size(76, 22);
             Pu25TimeRs2TextBox.TabIndex = 96;
             Pu25TimeRs2TextBox.Text = "0.1";
             Pu25TimeRs2TextBox.TextAlign = HorizontalAlignment.Center;
@@ -972,9 +972,9 @@ namespace E8conf101
             // 
             Pu25TimeRs1TextBox.ContextMenuStrip = SaveParContext;
             Pu25TimeRs1TextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            Pu25TimeRs1TextBox.Location = new Point(710, DEV_RS3_NUM_SAVE);
+            Pu25TimeRs1TextBox.Location = new Point(710, 29);
             Pu25TimeRs1TextBox.Name = "Pu25TimeRs1TextBox";
-            Pu25TimeRs1TextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
+            Pu25TimeRs1TextBox.Size = new Size(76, 22);
             Pu25TimeRs1TextBox.TabIndex = 96;
             Pu25TimeRs1TextBox.Text = "0.1";
             Pu25TimeRs1TextBox.TextAlign = HorizontalAlignment.Center;
@@ -989,7 +989,7 @@ namespace E8conf101
             RS3ConfComboBox.Location = new Point(547, 75);
             RS3ConfComboBox.Name = "RS3ConfComboBox";
             RS3ConfComboBox.RightToLeft = RightToLeft.No;
-            RS3ConfComboBox.Size = new Size(74, DEV_AN3_BEG_SAVE);
+            RS3ConfComboBox.Size = new Size(74, 23);
             RS3ConfComboBox.TabIndex = 95;
             RS3ConfComboBox.Text = "Без";
             RS3ConfComboBox.TextChanged += ConfRs3comboBox_TextChanged;
@@ -999,10 +999,10 @@ namespace E8conf101
             RS2ConfComboBox.ContextMenuStrip = SaveParContext;
             RS2ConfComboBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS2ConfComboBox.FormattingEnabled = true;
-            RS2ConfComboBox.Location = new Point(547, DEV_RS2_PU25_TIME_SAVE);
+            RS2ConfComboBox.Location = new Point(547, 52);
             RS2ConfComboBox.Name = "RS2ConfComboBox";
             RS2ConfComboBox.RightToLeft = RightToLeft.No;
-            RS2ConfComboBox.Size = new Size(74, DEV_AN3_BEG_SAVE);
+            RS2ConfComboBox.Size = new Size(74, 23);
             RS2ConfComboBox.TabIndex = 94;
             RS2ConfComboBox.Text = "Без";
             RS2ConfComboBox.TextChanged += ConfRs2comboBox_TextChanged;
@@ -1013,7 +1013,7 @@ namespace E8conf101
             ConfLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             ConfLabel.Location = new Point(549, 10);
             ConfLabel.Name = "ConfLabel";
-            ConfLabel.Size = new Size(DEV_SHEME_SAVE, 16);
+            ConfLabel.Size = new Size(64, 16);
             ConfLabel.TabIndex = 93;
             ConfLabel.Text = "Паритет";
             // 
@@ -1022,10 +1022,10 @@ namespace E8conf101
             RS1ConfComboBox.ContextMenuStrip = SaveParContext;
             RS1ConfComboBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS1ConfComboBox.FormattingEnabled = true;
-            RS1ConfComboBox.Location = new Point(547, DEV_RS3_NUM_SAVE);
+            RS1ConfComboBox.Location = new Point(547, 29);
             RS1ConfComboBox.Name = "RS1ConfComboBox";
             RS1ConfComboBox.RightToLeft = RightToLeft.No;
-            RS1ConfComboBox.Size = new Size(74, DEV_AN3_BEG_SAVE);
+            RS1ConfComboBox.Size = new Size(74, 23);
             RS1ConfComboBox.TabIndex = 92;
             RS1ConfComboBox.Text = "Без";
             RS1ConfComboBox.TextChanged += ConfRs1comboBox_TextChanged;
@@ -1038,7 +1038,7 @@ namespace E8conf101
             RS3ProtComboBox.Location = new Point(413, 77);
             RS3ProtComboBox.Name = "RS3ProtComboBox";
             RS3ProtComboBox.RightToLeft = RightToLeft.No;
-            RS3ProtComboBox.Size = new Size(126, DEV_AN1_BEG_SAVE);
+            RS3ProtComboBox.Size = new Size(126, 21);
             RS3ProtComboBox.TabIndex = 91;
             RS3ProtComboBox.Text = "MODBUS RTU";
             RS3ProtComboBox.TextChanged += ProtRs3ComboBox_TextChanged;
@@ -1048,10 +1048,10 @@ namespace E8conf101
             RS2ProtComboBox.ContextMenuStrip = SaveParContext;
             RS2ProtComboBox.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS2ProtComboBox.FormattingEnabled = true;
-            RS2ProtComboBox.Location = new Point(413, DEV_RS3_PU25_TIME_SAVE);
+            RS2ProtComboBox.Location = new Point(413, 53);
             RS2ProtComboBox.Name = "RS2ProtComboBox";
             RS2ProtComboBox.RightToLeft = RightToLeft.No;
-            RS2ProtComboBox.Size = new Size(126, DEV_AN1_BEG_SAVE);
+            RS2ProtComboBox.Size = new Size(126, 21);
             RS2ProtComboBox.TabIndex = 90;
             RS2ProtComboBox.Text = "MODBUS RTU";
             RS2ProtComboBox.TextChanged += ProtRs2ComboBox_TextChanged;
@@ -1071,10 +1071,10 @@ namespace E8conf101
             RS1ProtComboBox.ContextMenuStrip = SaveParContext;
             RS1ProtComboBox.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS1ProtComboBox.FormattingEnabled = true;
-            RS1ProtComboBox.Location = new Point(413, DEV_RS3_NUM_SAVE);
+            RS1ProtComboBox.Location = new Point(413, 29);
             RS1ProtComboBox.Name = "RS1ProtComboBox";
             RS1ProtComboBox.RightToLeft = RightToLeft.No;
-            RS1ProtComboBox.Size = new Size(126, DEV_AN1_BEG_SAVE);
+            RS1ProtComboBox.Size = new Size(126, 21);
             RS1ProtComboBox.TabIndex = 86;
             RS1ProtComboBox.Text = "MODBUS RTU";
             RS1ProtComboBox.TextChanged += ProtRs1ComboBox_TextChanged;
@@ -1082,9 +1082,9 @@ namespace E8conf101
             // U12textBox
             // 
             U12textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U12textBox.Location = new Point(DEV_RS2_CONF_SAVE, 258);
+            U12textBox.Location = new Point(46, 258);
             U12textBox.Name = "U12textBox";
-            U12textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U12textBox.Size = new Size(124, 22);
             U12textBox.TabIndex = 77;
             U12textBox.TextAlign = HorizontalAlignment.Center;
             U12textBox.Visible = false;
@@ -1095,7 +1095,7 @@ namespace E8conf101
             U12label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U12label.Location = new Point(5, 260);
             U12label.Name = "U12label";
-            U12label.Size = new Size(DEV_RS3_BAUD_SAVE, 16);
+            U12label.Size = new Size(32, 16);
             U12label.TabIndex = 76;
             U12label.Text = "U12";
             U12label.Visible = false;
@@ -1103,9 +1103,9 @@ namespace E8conf101
             // U11textBox
             // 
             U11textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U11textBox.Location = new Point(DEV_RS2_CONF_SAVE, 237);
+            U11textBox.Location = new Point(46, 237);
             U11textBox.Name = "U11textBox";
-            U11textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U11textBox.Size = new Size(124, 22);
             U11textBox.TabIndex = 75;
             U11textBox.TextAlign = HorizontalAlignment.Center;
             U11textBox.Visible = false;
@@ -1116,7 +1116,7 @@ namespace E8conf101
             U11label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U11label.Location = new Point(5, 239);
             U11label.Name = "U11label";
-            U11label.Size = new Size(DEV_RS3_BAUD_SAVE, 16);
+            U11label.Size = new Size(32, 16);
             U11label.TabIndex = 74;
             U11label.Text = "U11";
             U11label.Visible = false;
@@ -1124,9 +1124,9 @@ namespace E8conf101
             // U10textBox
             // 
             U10textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U10textBox.Location = new Point(DEV_RS2_CONF_SAVE, 216);
+            U10textBox.Location = new Point(46, 216);
             U10textBox.Name = "U10textBox";
-            U10textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U10textBox.Size = new Size(124, 22);
             U10textBox.TabIndex = 73;
             U10textBox.TextAlign = HorizontalAlignment.Center;
             U10textBox.Visible = false;
@@ -1137,7 +1137,7 @@ namespace E8conf101
             U10label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U10label.Location = new Point(5, 218);
             U10label.Name = "U10label";
-            U10label.Size = new Size(DEV_RS3_BAUD_SAVE, 16);
+            U10label.Size = new Size(32, 16);
             U10label.TabIndex = 72;
             U10label.Text = "U10";
             U10label.Visible = false;
@@ -1145,9 +1145,9 @@ namespace E8conf101
             // U9textBox
             // 
             U9textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U9textBox.Location = new Point(DEV_RS2_CONF_SAVE, 195);
+            U9textBox.Location = new Point(46, 195);
             U9textBox.Name = "U9textBox";
-            U9textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U9textBox.Size = new Size(124, 22);
             U9textBox.TabIndex = 71;
             U9textBox.TextAlign = HorizontalAlignment.Center;
             U9textBox.Visible = false;
@@ -1158,7 +1158,7 @@ namespace E8conf101
             U9label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U9label.Location = new Point(5, 197);
             U9label.Name = "U9label";
-            U9label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U9label.Size = new Size(25, 16);
             U9label.TabIndex = 70;
             U9label.Text = "U9";
             U9label.Visible = false;
@@ -1166,9 +1166,9 @@ namespace E8conf101
             // U8textBox
             // 
             U8textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U8textBox.Location = new Point(DEV_RS2_CONF_SAVE, 174);
+            U8textBox.Location = new Point(46, 174);
             U8textBox.Name = "U8textBox";
-            U8textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U8textBox.Size = new Size(124, 22);
             U8textBox.TabIndex = 68;
             U8textBox.TextAlign = HorizontalAlignment.Center;
             U8textBox.Visible = false;
@@ -1179,7 +1179,7 @@ namespace E8conf101
             U8label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U8label.Location = new Point(5, 176);
             U8label.Name = "U8label";
-            U8label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U8label.Size = new Size(25, 16);
             U8label.TabIndex = 67;
             U8label.Text = "U8";
             U8label.Visible = false;
@@ -1188,8 +1188,8 @@ namespace E8conf101
             // 
             ReadButton.Location = new Point(754, 358);
             ReadButton.Name = "ReadButton";
-            ReadButton.Size = new Size(DEV_RS1_PU25_TIME_SAVE, DEV_AN3_BEG_SAVE);
-            ReadButton.TabIndex = DEV_FIND_BY_SN;
+            ReadButton.Size = new Size(51, 23);
+            ReadButton.TabIndex = 66;
             ReadButton.Text = "Проч.";
             ReadButton.UseVisualStyleBackColor = true;
             ReadButton.Click += ReadButton_Click;
@@ -1198,8 +1198,8 @@ namespace E8conf101
             // 
             SaveButton.Location = new Point(697, 358);
             SaveButton.Name = "SaveButton";
-            SaveButton.Size = new Size(DEV_RS1_PU25_TIME_SAVE, DEV_AN3_BEG_SAVE);
-            SaveButton.TabIndex = DEV_CONFIG;
+            SaveButton.Size = new Size(51, 23);
+            SaveButton.TabIndex = 65;
             SaveButton.Text = "Сохр.";
             SaveButton.UseVisualStyleBackColor = true;
             SaveButton.Click += SaveButton_Click_1;
@@ -1210,8 +1210,8 @@ namespace E8conf101
             An3EndTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             An3EndTextBox.Location = new Point(709, 206);
             An3EndTextBox.Name = "An3EndTextBox";
-            An3EndTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
-            An3EndTextBox.TabIndex = DEV_SHEME_SAVE;
+            An3EndTextBox.Size = new Size(76, 22);
+            An3EndTextBox.TabIndex = 64;
             An3EndTextBox.Text = "100.0";
             An3EndTextBox.TextAlign = HorizontalAlignment.Center;
             An3EndTextBox.KeyPress += An3EndTextBox_KeyPress;
@@ -1223,8 +1223,8 @@ namespace E8conf101
             An3BegTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             An3BegTextBox.Location = new Point(627, 206);
             An3BegTextBox.Name = "An3BegTextBox";
-            An3BegTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
-            An3BegTextBox.TabIndex = DEV_Ch3_MULT_SAVE;
+            An3BegTextBox.Size = new Size(76, 22);
+            An3BegTextBox.TabIndex = 63;
             An3BegTextBox.Text = "0.0";
             An3BegTextBox.TextAlign = HorizontalAlignment.Center;
             An3BegTextBox.KeyPress += An3BegTextBox_KeyPress;
@@ -1236,8 +1236,8 @@ namespace E8conf101
             An3Label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             An3Label.Location = new Point(377, 209);
             An3Label.Name = "An3Label";
-            An3Label.Size = new Size(DEV_Ch1_MULT_SAVE, 16);
-            An3Label.TabIndex = DEV_Ch2_MULT_SAVE;
+            An3Label.Size = new Size(61, 16);
+            An3Label.TabIndex = 62;
             An3Label.Text = "Ан.вых.3";
             // 
             // An3TypeComboBox
@@ -1248,8 +1248,8 @@ namespace E8conf101
             An3TypeComboBox.Location = new Point(520, 205);
             An3TypeComboBox.Name = "An3TypeComboBox";
             An3TypeComboBox.RightToLeft = RightToLeft.No;
-            An3TypeComboBox.Size = new Size(101, DEV_AN1_END_SAVE);
-            An3TypeComboBox.TabIndex = DEV_Ch1_MULT_SAVE;
+            An3TypeComboBox.Size = new Size(101, 24);
+            An3TypeComboBox.TabIndex = 61;
             An3TypeComboBox.Text = "выкл.";
             An3TypeComboBox.TextChanged += An3TypeComboBox_TextChanged;
             // 
@@ -1260,8 +1260,8 @@ namespace E8conf101
             Pu25ParRs3comboBox.FormattingEnabled = true;
             Pu25ParRs3comboBox.Location = new Point(631, 74);
             Pu25ParRs3comboBox.Name = "Pu25ParRs3comboBox";
-            Pu25ParRs3comboBox.Size = new Size(72, DEV_AN1_END_SAVE);
-            Pu25ParRs3comboBox.TabIndex = DEV_PASSW_RESET;
+            Pu25ParRs3comboBox.Size = new Size(72, 24);
+            Pu25ParRs3comboBox.TabIndex = 60;
             Pu25ParRs3comboBox.Text = "Ic";
             Pu25ParRs3comboBox.TextChanged += Pu25ParRs3comboBox_TextChanged;
             // 
@@ -1272,8 +1272,8 @@ namespace E8conf101
             An3ParComboBox.FormattingEnabled = true;
             An3ParComboBox.Location = new Point(442, 205);
             An3ParComboBox.Name = "An3ParComboBox";
-            An3ParComboBox.Size = new Size(72, DEV_AN1_END_SAVE);
-            An3ParComboBox.TabIndex = DEV_PASSW_RESET;
+            An3ParComboBox.Size = new Size(72, 24);
+            An3ParComboBox.TabIndex = 60;
             An3ParComboBox.Text = "Ic";
             An3ParComboBox.TextChanged += An3ParComboBox_TextChanged;
             // 
@@ -1283,8 +1283,8 @@ namespace E8conf101
             Ch2NomTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Ch2NomTextBox.Location = new Point(516, 289);
             Ch2NomTextBox.Name = "Ch2NomTextBox";
-            Ch2NomTextBox.Size = new Size(80, DEV_AN2_BEG_SAVE);
-            Ch2NomTextBox.TabIndex = DEV_AN2_END_SAVE;
+            Ch2NomTextBox.Size = new Size(80, 22);
+            Ch2NomTextBox.TabIndex = 25;
             Ch2NomTextBox.Text = "10000";
             Ch2NomTextBox.TextAlign = HorizontalAlignment.Center;
             Ch2NomTextBox.KeyPress += Ch2NomTextBox_KeyPress;
@@ -1296,8 +1296,8 @@ namespace E8conf101
             An2EndTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             An2EndTextBox.Location = new Point(709, 185);
             An2EndTextBox.Name = "An2EndTextBox";
-            An2EndTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
-            An2EndTextBox.TabIndex = DEV_BRIGHT_SAVE;
+            An2EndTextBox.Size = new Size(76, 22);
+            An2EndTextBox.TabIndex = 59;
             An2EndTextBox.Text = "100.0";
             An2EndTextBox.TextAlign = HorizontalAlignment.Center;
             An2EndTextBox.KeyPress += An2EndTextBox_KeyPress;
@@ -1309,8 +1309,8 @@ namespace E8conf101
             Ch1NomTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Ch1NomTextBox.Location = new Point(516, 260);
             Ch1NomTextBox.Name = "Ch1NomTextBox";
-            Ch1NomTextBox.Size = new Size(80, DEV_AN2_BEG_SAVE);
-            Ch1NomTextBox.TabIndex = DEV_AN1_BEG_SAVE;
+            Ch1NomTextBox.Size = new Size(80, 22);
+            Ch1NomTextBox.TabIndex = 21;
             Ch1NomTextBox.Text = "10000";
             Ch1NomTextBox.TextAlign = HorizontalAlignment.Center;
             Ch1NomTextBox.KeyPress += Ch1NomTextBox_KeyPress;
@@ -1322,8 +1322,8 @@ namespace E8conf101
             An2BegTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             An2BegTextBox.Location = new Point(627, 185);
             An2BegTextBox.Name = "An2BegTextBox";
-            An2BegTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
-            An2BegTextBox.TabIndex = DEV_PASSW_EN_SAVE;
+            An2BegTextBox.Size = new Size(76, 22);
+            An2BegTextBox.TabIndex = 58;
             An2BegTextBox.Text = "0.0";
             An2BegTextBox.TextAlign = HorizontalAlignment.Center;
             An2BegTextBox.KeyPress += An2BegTextBox_KeyPress;
@@ -1335,8 +1335,8 @@ namespace E8conf101
             Ch1KtLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             Ch1KtLabel.Location = new Point(477, 262);
             Ch1KtLabel.Name = "Ch1KtLabel";
-            Ch1KtLabel.Size = new Size(DEV_Ch1_DENOM_SAVE, 16);
-            Ch1KtLabel.TabIndex = DEV_AN2_BEG_SAVE;
+            Ch1KtLabel.Size = new Size(36, 16);
+            Ch1KtLabel.TabIndex = 22;
             Ch1KtLabel.Text = "К1  =";
             // 
             // An2Label
@@ -1345,8 +1345,8 @@ namespace E8conf101
             An2Label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             An2Label.Location = new Point(377, 188);
             An2Label.Name = "An2Label";
-            An2Label.Size = new Size(DEV_Ch1_MULT_SAVE, 16);
-            An2Label.TabIndex = DEV_PASSW_NEW_SAVE;
+            An2Label.Size = new Size(61, 16);
+            An2Label.TabIndex = 57;
             An2Label.Text = "Ан.вых.2";
             // 
             // Ch1DenomTextBox
@@ -1355,8 +1355,8 @@ namespace E8conf101
             Ch1DenomTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Ch1DenomTextBox.Location = new Point(711, 260);
             Ch1DenomTextBox.Name = "Ch1DenomTextBox";
-            Ch1DenomTextBox.Size = new Size(80, DEV_AN2_BEG_SAVE);
-            Ch1DenomTextBox.TabIndex = DEV_AN3_BEG_SAVE;
+            Ch1DenomTextBox.Size = new Size(80, 22);
+            Ch1DenomTextBox.TabIndex = 23;
             Ch1DenomTextBox.Text = "100.0";
             Ch1DenomTextBox.TextAlign = HorizontalAlignment.Center;
             Ch1DenomTextBox.KeyPress += Ch1DenomTextBox_KeyPress;
@@ -1370,8 +1370,8 @@ namespace E8conf101
             An2TypeComboBox.Location = new Point(520, 184);
             An2TypeComboBox.Name = "An2TypeComboBox";
             An2TypeComboBox.RightToLeft = RightToLeft.No;
-            An2TypeComboBox.Size = new Size(101, DEV_AN1_END_SAVE);
-            An2TypeComboBox.TabIndex = DEV_PASSW_ENTER;
+            An2TypeComboBox.Size = new Size(101, 24);
+            An2TypeComboBox.TabIndex = 56;
             An2TypeComboBox.Text = "выкл.";
             An2TypeComboBox.TextChanged += An2TypeComboBox_TextChanged;
             // 
@@ -1382,7 +1382,7 @@ namespace E8conf101
             Ch1NomLabelSlash.Location = new Point(690, 262);
             Ch1NomLabelSlash.Name = "Ch1NomLabelSlash";
             Ch1NomLabelSlash.Size = new Size(12, 16);
-            Ch1NomLabelSlash.TabIndex = DEV_AN1_END_SAVE;
+            Ch1NomLabelSlash.TabIndex = 24;
             Ch1NomLabelSlash.Text = "/";
             // 
             // Pu25ParRs2comboBox
@@ -1390,10 +1390,10 @@ namespace E8conf101
             Pu25ParRs2comboBox.ContextMenuStrip = SaveParContext;
             Pu25ParRs2comboBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Pu25ParRs2comboBox.FormattingEnabled = true;
-            Pu25ParRs2comboBox.Location = new Point(631, DEV_RS2_PU25_TIME_SAVE);
+            Pu25ParRs2comboBox.Location = new Point(631, 52);
             Pu25ParRs2comboBox.Name = "Pu25ParRs2comboBox";
-            Pu25ParRs2comboBox.Size = new Size(72, DEV_AN1_END_SAVE);
-            Pu25ParRs2comboBox.TabIndex = DEV_F3fromIP;
+            Pu25ParRs2comboBox.Size = new Size(72, 24);
+            Pu25ParRs2comboBox.TabIndex = 55;
             Pu25ParRs2comboBox.Text = "Ib";
             Pu25ParRs2comboBox.TextChanged += Pu25ParRs2comboBox_TextChanged;
             // 
@@ -1404,8 +1404,8 @@ namespace E8conf101
             An2ParComboBox.FormattingEnabled = true;
             An2ParComboBox.Location = new Point(442, 184);
             An2ParComboBox.Name = "An2ParComboBox";
-            An2ParComboBox.Size = new Size(72, DEV_AN1_END_SAVE);
-            An2ParComboBox.TabIndex = DEV_F3fromIP;
+            An2ParComboBox.Size = new Size(72, 24);
+            An2ParComboBox.TabIndex = 55;
             An2ParComboBox.Text = "Ib";
             An2ParComboBox.TextChanged += An2ParComboBox_TextChanged;
             // 
@@ -1415,8 +1415,8 @@ namespace E8conf101
             Ch2KtLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             Ch2KtLabel.Location = new Point(477, 291);
             Ch2KtLabel.Name = "Ch2KtLabel";
-            Ch2KtLabel.Size = new Size(DEV_Ch1_DENOM_SAVE, 16);
-            Ch2KtLabel.TabIndex = DEV_AN3_END_SAVE;
+            Ch2KtLabel.Size = new Size(36, 16);
+            Ch2KtLabel.TabIndex = 26;
             Ch2KtLabel.Text = "К2  =";
             // 
             // An1EndTextBox
@@ -1425,8 +1425,8 @@ namespace E8conf101
             An1EndTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             An1EndTextBox.Location = new Point(709, 164);
             An1EndTextBox.Name = "An1EndTextBox";
-            An1EndTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
-            An1EndTextBox.TabIndex = DEV_F3onlyDIDO;
+            An1EndTextBox.Size = new Size(76, 22);
+            An1EndTextBox.TabIndex = 54;
             An1EndTextBox.Text = "100.0";
             An1EndTextBox.TextAlign = HorizontalAlignment.Center;
             An1EndTextBox.KeyPress += An1EndTextBox_KeyPress;
@@ -1438,8 +1438,8 @@ namespace E8conf101
             Ch2DenomTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Ch2DenomTextBox.Location = new Point(711, 289);
             Ch2DenomTextBox.Name = "Ch2DenomTextBox";
-            Ch2DenomTextBox.Size = new Size(80, DEV_AN2_BEG_SAVE);
-            Ch2DenomTextBox.TabIndex = DEV_RS1_NUM_SAVE;
+            Ch2DenomTextBox.Size = new Size(80, 22);
+            Ch2DenomTextBox.TabIndex = 27;
             Ch2DenomTextBox.Text = "100.0";
             Ch2DenomTextBox.TextAlign = HorizontalAlignment.Center;
             Ch2DenomTextBox.KeyPress += Ch2DenomTextBox_KeyPress;
@@ -1452,7 +1452,7 @@ namespace E8conf101
             Ch2NomLabelSlash.Location = new Point(690, 291);
             Ch2NomLabelSlash.Name = "Ch2NomLabelSlash";
             Ch2NomLabelSlash.Size = new Size(12, 16);
-            Ch2NomLabelSlash.TabIndex = DEV_RS2_NUM_SAVE;
+            Ch2NomLabelSlash.TabIndex = 28;
             Ch2NomLabelSlash.Text = "/";
             // 
             // An1BegTextBox
@@ -1461,8 +1461,8 @@ namespace E8conf101
             An1BegTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             An1BegTextBox.Location = new Point(627, 164);
             An1BegTextBox.Name = "An1BegTextBox";
-            An1BegTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
-            An1BegTextBox.TabIndex = DEV_RS3_PU25_TIME_SAVE;
+            An1BegTextBox.Size = new Size(76, 22);
+            An1BegTextBox.TabIndex = 53;
             An1BegTextBox.Text = "0.0";
             An1BegTextBox.TextAlign = HorizontalAlignment.Center;
             An1BegTextBox.KeyPress += An1BegTextBox_KeyPress;
@@ -1474,8 +1474,8 @@ namespace E8conf101
             Ch3NomTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Ch3NomTextBox.Location = new Point(515, 318);
             Ch3NomTextBox.Name = "Ch3NomTextBox";
-            Ch3NomTextBox.Size = new Size(80, DEV_AN2_BEG_SAVE);
-            Ch3NomTextBox.TabIndex = DEV_RS3_NUM_SAVE;
+            Ch3NomTextBox.Size = new Size(80, 22);
+            Ch3NomTextBox.TabIndex = 29;
             Ch3NomTextBox.Text = "10000";
             Ch3NomTextBox.TextAlign = HorizontalAlignment.Center;
             Ch3NomTextBox.KeyPress += Ch3NomTextBox_KeyPress;
@@ -1487,8 +1487,8 @@ namespace E8conf101
             EndAnLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             EndAnLabel.Location = new Point(719, 147);
             EndAnLabel.Name = "EndAnLabel";
-            EndAnLabel.Size = new Size(DEV_FIND_BY_SN, 16);
-            EndAnLabel.TabIndex = DEV_RS2_PU25_TIME_SAVE;
+            EndAnLabel.Size = new Size(66, 16);
+            EndAnLabel.TabIndex = 52;
             EndAnLabel.Text = "Конец, %";
             // 
             // Ch3KtLabel
@@ -1497,8 +1497,8 @@ namespace E8conf101
             Ch3KtLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             Ch3KtLabel.Location = new Point(477, 320);
             Ch3KtLabel.Name = "Ch3KtLabel";
-            Ch3KtLabel.Size = new Size(DEV_Ch1_DENOM_SAVE, 16);
-            Ch3KtLabel.TabIndex = DEV_RS1_BAUD_SAVE;
+            Ch3KtLabel.Size = new Size(36, 16);
+            Ch3KtLabel.TabIndex = 30;
             Ch3KtLabel.Text = "К3  =";
             // 
             // BeginAnLabel
@@ -1508,7 +1508,7 @@ namespace E8conf101
             BeginAnLabel.Location = new Point(627, 147);
             BeginAnLabel.Name = "BeginAnLabel";
             BeginAnLabel.Size = new Size(76, 16);
-            BeginAnLabel.TabIndex = DEV_RS1_PU25_TIME_SAVE;
+            BeginAnLabel.TabIndex = 51;
             BeginAnLabel.Text = "Начало, %";
             // 
             // Ch3DenomTextBox
@@ -1517,8 +1517,8 @@ namespace E8conf101
             Ch3DenomTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Ch3DenomTextBox.Location = new Point(710, 318);
             Ch3DenomTextBox.Name = "Ch3DenomTextBox";
-            Ch3DenomTextBox.Size = new Size(80, DEV_AN2_BEG_SAVE);
-            Ch3DenomTextBox.TabIndex = DEV_RS2_BAUD_SAVE;
+            Ch3DenomTextBox.Size = new Size(80, 22);
+            Ch3DenomTextBox.TabIndex = 31;
             Ch3DenomTextBox.Text = "100.0";
             Ch3DenomTextBox.TextAlign = HorizontalAlignment.Center;
             Ch3DenomTextBox.KeyPress += Ch3DenomTextBox_KeyPress;
@@ -1530,18 +1530,18 @@ namespace E8conf101
             TypeAnLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             TypeAnLabel.Location = new Point(533, 147);
             TypeAnLabel.Name = "TypeAnLabel";
-            TypeAnLabel.Size = new Size(DEV_Ch1_NOM_SAVE, 16);
-            TypeAnLabel.TabIndex = DEV_RS3_PU25_PAR_SAVE;
+            TypeAnLabel.Size = new Size(33, 16);
+            TypeAnLabel.TabIndex = 50;
             TypeAnLabel.Text = "Тип";
             // 
             // RsParamLabel
             // 
             RsParamLabel.AutoSize = true;
             RsParamLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            RsParamLabel.Location = new Point(624, DEV_AN_SAVE);
+            RsParamLabel.Location = new Point(624, 11);
             RsParamLabel.Name = "RsParamLabel";
             RsParamLabel.Size = new Size(86, 16);
-            RsParamLabel.TabIndex = DEV_RS2_PU25_PAR_SAVE;
+            RsParamLabel.TabIndex = 49;
             RsParamLabel.Text = "Парам. Инд.";
             // 
             // Ch3NomLabelSlash
@@ -1551,7 +1551,7 @@ namespace E8conf101
             Ch3NomLabelSlash.Location = new Point(689, 320);
             Ch3NomLabelSlash.Name = "Ch3NomLabelSlash";
             Ch3NomLabelSlash.Size = new Size(12, 16);
-            Ch3NomLabelSlash.TabIndex = DEV_RS3_BAUD_SAVE;
+            Ch3NomLabelSlash.TabIndex = 32;
             Ch3NomLabelSlash.Text = "/";
             // 
             // ParAnLabel
@@ -1561,7 +1561,7 @@ namespace E8conf101
             ParAnLabel.Location = new Point(440, 147);
             ParAnLabel.Name = "ParAnLabel";
             ParAnLabel.Size = new Size(74, 16);
-            ParAnLabel.TabIndex = DEV_RS2_PU25_PAR_SAVE;
+            ParAnLabel.TabIndex = 49;
             ParAnLabel.Text = "Параметр";
             // 
             // An1Label
@@ -1570,8 +1570,8 @@ namespace E8conf101
             An1Label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             An1Label.Location = new Point(377, 167);
             An1Label.Name = "An1Label";
-            An1Label.Size = new Size(DEV_Ch1_MULT_SAVE, 16);
-            An1Label.TabIndex = DEV_RS1_PU25_PAR_SAVE;
+            An1Label.Size = new Size(61, 16);
+            An1Label.TabIndex = 48;
             An1Label.Text = "Ан.вых.1";
             // 
             // Pu25ParRs1comboBox
@@ -1579,10 +1579,10 @@ namespace E8conf101
             Pu25ParRs1comboBox.ContextMenuStrip = SaveParContext;
             Pu25ParRs1comboBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             Pu25ParRs1comboBox.FormattingEnabled = true;
-            Pu25ParRs1comboBox.Location = new Point(631, DEV_RS3_NUM_SAVE);
+            Pu25ParRs1comboBox.Location = new Point(631, 29);
             Pu25ParRs1comboBox.Name = "Pu25ParRs1comboBox";
-            Pu25ParRs1comboBox.Size = new Size(72, DEV_AN1_END_SAVE);
-            Pu25ParRs1comboBox.TabIndex = DEV_RS2_CONF_SAVE;
+            Pu25ParRs1comboBox.Size = new Size(72, 24);
+            Pu25ParRs1comboBox.TabIndex = 46;
             Pu25ParRs1comboBox.Text = "Ia";
             Pu25ParRs1comboBox.TextChanged += Pu25ParRs1comboBox_TextChanged;
             // 
@@ -1594,8 +1594,8 @@ namespace E8conf101
             An1TypeComboBox.Location = new Point(520, 163);
             An1TypeComboBox.Name = "An1TypeComboBox";
             An1TypeComboBox.RightToLeft = RightToLeft.No;
-            An1TypeComboBox.Size = new Size(101, DEV_AN1_END_SAVE);
-            An1TypeComboBox.TabIndex = DEV_RS3_CONF_SAVE;
+            An1TypeComboBox.Size = new Size(101, 24);
+            An1TypeComboBox.TabIndex = 47;
             An1TypeComboBox.Text = "выкл.";
             An1TypeComboBox.TextChanged += An1TypeComboBox_TextChanged;
             // 
@@ -1606,8 +1606,8 @@ namespace E8conf101
             An1ParComboBox.FormattingEnabled = true;
             An1ParComboBox.Location = new Point(442, 163);
             An1ParComboBox.Name = "An1ParComboBox";
-            An1ParComboBox.Size = new Size(72, DEV_AN1_END_SAVE);
-            An1ParComboBox.TabIndex = DEV_RS2_CONF_SAVE;
+            An1ParComboBox.Size = new Size(72, 24);
+            An1ParComboBox.TabIndex = 46;
             An1ParComboBox.Text = "Ia";
             An1ParComboBox.TextChanged += An1ParComboBox_TextChanged;
             // 
@@ -1618,7 +1618,7 @@ namespace E8conf101
             BaudRateLabel.Location = new Point(334, 10);
             BaudRateLabel.Name = "BaudRateLabel";
             BaudRateLabel.Size = new Size(69, 16);
-            BaudRateLabel.TabIndex = DEV_RS1_CONF_SAVE;
+            BaudRateLabel.TabIndex = 45;
             BaudRateLabel.Text = "Скорость";
             // 
             // NumDevlabel
@@ -1627,8 +1627,8 @@ namespace E8conf101
             NumDevlabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             NumDevlabel.Location = new Point(277, 10);
             NumDevlabel.Name = "NumDevlabel";
-            NumDevlabel.Size = new Size(DEV_RS1_PU25_TIME_SAVE, 16);
-            NumDevlabel.TabIndex = DEV_RS3_PROT_SAVE;
+            NumDevlabel.Size = new Size(51, 16);
+            NumDevlabel.TabIndex = 44;
             NumDevlabel.Text = "Номер";
             // 
             // RS3BaudComboBox
@@ -1639,8 +1639,8 @@ namespace E8conf101
             RS3BaudComboBox.Items.AddRange(new object[] { "  4800", "  9600", " 19200", " 28800", " 38400", " 57600", "115200" });
             RS3BaudComboBox.Location = new Point(333, 75);
             RS3BaudComboBox.Name = "RS3BaudComboBox";
-            RS3BaudComboBox.Size = new Size(74, DEV_AN1_END_SAVE);
-            RS3BaudComboBox.TabIndex = DEV_RS2_PROT_SAVE;
+            RS3BaudComboBox.Size = new Size(74, 24);
+            RS3BaudComboBox.TabIndex = 43;
             RS3BaudComboBox.Text = "  9600";
             RS3BaudComboBox.TextChanged += RS3BaudComboBox_TextChanged;
             // 
@@ -1650,10 +1650,10 @@ namespace E8conf101
             RS2BaudComboBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS2BaudComboBox.FormattingEnabled = true;
             RS2BaudComboBox.Items.AddRange(new object[] { "  4800", "  9600", " 19200", " 28800", " 38400", " 57600", "115200" });
-            RS2BaudComboBox.Location = new Point(333, DEV_RS2_PU25_TIME_SAVE);
+            RS2BaudComboBox.Location = new Point(333, 52);
             RS2BaudComboBox.Name = "RS2BaudComboBox";
-            RS2BaudComboBox.Size = new Size(74, DEV_AN1_END_SAVE);
-            RS2BaudComboBox.TabIndex = DEV_RS1_PROT_SAVE;
+            RS2BaudComboBox.Size = new Size(74, 24);
+            RS2BaudComboBox.TabIndex = 42;
             RS2BaudComboBox.Text = "  9600";
             RS2BaudComboBox.TextChanged += RS2BaudComboBox_TextChanged;
             // 
@@ -1663,8 +1663,8 @@ namespace E8conf101
             RS3label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             RS3label.Location = new Point(219, 80);
             RS3label.Name = "RS3label";
-            RS3label.Size = new Size(DEV_BRIGHT_SAVE, 16);
-            RS3label.TabIndex = DEV_CHECK_REGIME;
+            RS3label.Size = new Size(59, 16);
+            RS3label.TabIndex = 41;
             RS3label.Text = "RS485-3";
             // 
             // RS3NumComboBox
@@ -1675,8 +1675,8 @@ namespace E8conf101
             RS3NumComboBox.Items.AddRange(new object[] { "255", "254", "253" });
             RS3NumComboBox.Location = new Point(279, 75);
             RS3NumComboBox.Name = "RS3NumComboBox";
-            RS3NumComboBox.Size = new Size(DEV_RS2_PU25_PAR_SAVE, DEV_AN1_END_SAVE);
-            RS3NumComboBox.TabIndex = DEV_TUN;
+            RS3NumComboBox.Size = new Size(49, 24);
+            RS3NumComboBox.TabIndex = 39;
             RS3NumComboBox.Text = "255";
             RS3NumComboBox.TextChanged += RS3NumComboBox_TextChanged;
             // 
@@ -1684,10 +1684,10 @@ namespace E8conf101
             // 
             RS2label.AutoSize = true;
             RS2label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            RS2label.Location = new Point(219, DEV_PASSW_NEW_SAVE);
+            RS2label.Location = new Point(219, 57);
             RS2label.Name = "RS2label";
-            RS2label.Size = new Size(DEV_BRIGHT_SAVE, 16);
-            RS2label.TabIndex = DEV_Ch3_DENOM_SAVE;
+            RS2label.Size = new Size(59, 16);
+            RS2label.TabIndex = 38;
             RS2label.Text = "RS485-2";
             // 
             // RS2NumComboBox
@@ -1696,10 +1696,10 @@ namespace E8conf101
             RS2NumComboBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS2NumComboBox.FormattingEnabled = true;
             RS2NumComboBox.Items.AddRange(new object[] { "255", "254", "253" });
-            RS2NumComboBox.Location = new Point(279, DEV_RS2_PU25_TIME_SAVE);
+            RS2NumComboBox.Location = new Point(279, 52);
             RS2NumComboBox.Name = "RS2NumComboBox";
-            RS2NumComboBox.Size = new Size(DEV_RS2_PU25_PAR_SAVE, DEV_AN1_END_SAVE);
-            RS2NumComboBox.TabIndex = DEV_Ch1_DENOM_SAVE;
+            RS2NumComboBox.Size = new Size(49, 24);
+            RS2NumComboBox.TabIndex = 36;
             RS2NumComboBox.Text = "255";
             RS2NumComboBox.TextChanged += RS2NumComboBox_TextChanged;
             // 
@@ -1707,10 +1707,10 @@ namespace E8conf101
             // 
             RS1label.AutoSize = true;
             RS1label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            RS1label.Location = new Point(219, DEV_Ch2_NOM_SAVE);
+            RS1label.Location = new Point(219, 34);
             RS1label.Name = "RS1label";
-            RS1label.Size = new Size(DEV_BRIGHT_SAVE, 16);
-            RS1label.TabIndex = DEV_Ch3_NOM_SAVE;
+            RS1label.Size = new Size(59, 16);
+            RS1label.TabIndex = 35;
             RS1label.Text = "RS485-1";
             // 
             // RS1BaudComboBox
@@ -1719,11 +1719,11 @@ namespace E8conf101
             RS1BaudComboBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS1BaudComboBox.FormattingEnabled = true;
             RS1BaudComboBox.Items.AddRange(new object[] { "  4800", "  9600", " 19200", " 28800", " 38400", " 57600", "115200" });
-            RS1BaudComboBox.Location = new Point(333, DEV_RS3_NUM_SAVE);
+            RS1BaudComboBox.Location = new Point(333, 29);
             RS1BaudComboBox.Name = "RS1BaudComboBox";
             RS1BaudComboBox.RightToLeft = RightToLeft.No;
-            RS1BaudComboBox.Size = new Size(74, DEV_AN1_END_SAVE);
-            RS1BaudComboBox.TabIndex = DEV_Ch2_NOM_SAVE;
+            RS1BaudComboBox.Size = new Size(74, 24);
+            RS1BaudComboBox.TabIndex = 34;
             RS1BaudComboBox.Text = "  9600";
             RS1BaudComboBox.TextChanged += RS1BaudComboBox_TextChanged;
             // 
@@ -1733,20 +1733,20 @@ namespace E8conf101
             RS1NumComboBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             RS1NumComboBox.FormattingEnabled = true;
             RS1NumComboBox.Items.AddRange(new object[] { "255", "254", "253" });
-            RS1NumComboBox.Location = new Point(279, DEV_RS3_NUM_SAVE);
+            RS1NumComboBox.Location = new Point(279, 29);
             RS1NumComboBox.Name = "RS1NumComboBox";
-            RS1NumComboBox.Size = new Size(DEV_RS2_PU25_PAR_SAVE, DEV_AN1_END_SAVE);
-            RS1NumComboBox.TabIndex = DEV_Ch1_NOM_SAVE;
+            RS1NumComboBox.Size = new Size(49, 24);
+            RS1NumComboBox.TabIndex = 33;
             RS1NumComboBox.Text = "255";
             RS1NumComboBox.TextChanged += RS1NumComboBox_TextChanged;
             // 
             // U7textBox
             // 
             U7textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U7textBox.Location = new Point(DEV_RS2_CONF_SAVE, 153);
+            U7textBox.Location = new Point(46, 153);
             U7textBox.Name = "U7textBox";
-            U7textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
-            U7textBox.TabIndex = DEV_SAVE_NAME;
+            U7textBox.Size = new Size(124, 22);
+            U7textBox.TabIndex = 13;
             U7textBox.TextAlign = HorizontalAlignment.Center;
             U7textBox.Visible = false;
             // 
@@ -1756,7 +1756,7 @@ namespace E8conf101
             U7label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U7label.Location = new Point(5, 155);
             U7label.Name = "U7label";
-            U7label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U7label.Size = new Size(25, 16);
             U7label.TabIndex = 12;
             U7label.Text = "U7";
             U7label.Visible = false;
@@ -1764,10 +1764,10 @@ namespace E8conf101
             // U6textBox
             // 
             U6textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U6textBox.Location = new Point(DEV_RS2_CONF_SAVE, 132);
+            U6textBox.Location = new Point(46, 132);
             U6textBox.Name = "U6textBox";
-            U6textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
-            U6textBox.TabIndex = DEV_AN_SAVE;
+            U6textBox.Size = new Size(124, 22);
+            U6textBox.TabIndex = 11;
             U6textBox.TextAlign = HorizontalAlignment.Center;
             U6textBox.Visible = false;
             // 
@@ -1777,7 +1777,7 @@ namespace E8conf101
             U6label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U6label.Location = new Point(5, 134);
             U6label.Name = "U6label";
-            U6label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U6label.Size = new Size(25, 16);
             U6label.TabIndex = 10;
             U6label.Text = "U6";
             U6label.Visible = false;
@@ -1785,9 +1785,9 @@ namespace E8conf101
             // U5textBox
             // 
             U5textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U5textBox.Location = new Point(DEV_RS2_CONF_SAVE, 111);
+            U5textBox.Location = new Point(46, 111);
             U5textBox.Name = "U5textBox";
-            U5textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U5textBox.Size = new Size(124, 22);
             U5textBox.TabIndex = 9;
             U5textBox.TextAlign = HorizontalAlignment.Center;
             U5textBox.Visible = false;
@@ -1798,7 +1798,7 @@ namespace E8conf101
             U5label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U5label.Location = new Point(5, 113);
             U5label.Name = "U5label";
-            U5label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U5label.Size = new Size(25, 16);
             U5label.TabIndex = 8;
             U5label.Text = "U5";
             U5label.Visible = false;
@@ -1806,9 +1806,9 @@ namespace E8conf101
             // U4textBox
             // 
             U4textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U4textBox.Location = new Point(DEV_RS2_CONF_SAVE, 90);
+            U4textBox.Location = new Point(46, 90);
             U4textBox.Name = "U4textBox";
-            U4textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U4textBox.Size = new Size(124, 22);
             U4textBox.TabIndex = 7;
             U4textBox.TextAlign = HorizontalAlignment.Center;
             U4textBox.Visible = false;
@@ -1819,7 +1819,7 @@ namespace E8conf101
             U4label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U4label.Location = new Point(5, 92);
             U4label.Name = "U4label";
-            U4label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U4label.Size = new Size(25, 16);
             U4label.TabIndex = 6;
             U4label.Text = "U4";
             U4label.Visible = false;
@@ -1827,9 +1827,9 @@ namespace E8conf101
             // U3textBox
             // 
             U3textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U3textBox.Location = new Point(DEV_RS2_CONF_SAVE, 69);
+            U3textBox.Location = new Point(46, 69);
             U3textBox.Name = "U3textBox";
-            U3textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U3textBox.Size = new Size(124, 22);
             U3textBox.TabIndex = 5;
             U3textBox.TextAlign = HorizontalAlignment.Center;
             U3textBox.Visible = false;
@@ -1840,7 +1840,7 @@ namespace E8conf101
             U3label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             U3label.Location = new Point(5, 71);
             U3label.Name = "U3label";
-            U3label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U3label.Size = new Size(25, 16);
             U3label.TabIndex = 4;
             U3label.Text = "U3";
             U3label.Visible = false;
@@ -1848,9 +1848,9 @@ namespace E8conf101
             // U2textBox
             // 
             U2textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U2textBox.Location = new Point(DEV_RS2_CONF_SAVE, DEV_RS1_PU25_PAR_SAVE);
+            U2textBox.Location = new Point(46, 48);
             U2textBox.Name = "U2textBox";
-            U2textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U2textBox.Size = new Size(124, 22);
             U2textBox.TabIndex = 3;
             U2textBox.TextAlign = HorizontalAlignment.Center;
             U2textBox.Visible = false;
@@ -1859,9 +1859,9 @@ namespace E8conf101
             // 
             U2label.AutoSize = true;
             U2label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            U2label.Location = new Point(5, DEV_RS3_PU25_PAR_SAVE);
+            U2label.Location = new Point(5, 50);
             U2label.Name = "U2label";
-            U2label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U2label.Size = new Size(25, 16);
             U2label.TabIndex = 2;
             U2label.Text = "U2";
             U2label.Visible = false;
@@ -1869,9 +1869,9 @@ namespace E8conf101
             // U1textBox
             // 
             U1textBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            U1textBox.Location = new Point(DEV_RS2_CONF_SAVE, DEV_RS1_NUM_SAVE);
+            U1textBox.Location = new Point(46, 27);
             U1textBox.Name = "U1textBox";
-            U1textBox.Size = new Size(124, DEV_AN2_BEG_SAVE);
+            U1textBox.Size = new Size(124, 22);
             U1textBox.TabIndex = 1;
             U1textBox.TextAlign = HorizontalAlignment.Center;
             U1textBox.Visible = false;
@@ -1880,9 +1880,9 @@ namespace E8conf101
             // 
             U1label.AutoSize = true;
             U1label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            U1label.Location = new Point(5, DEV_RS3_NUM_SAVE);
+            U1label.Location = new Point(5, 29);
             U1label.Name = "U1label";
-            U1label.Size = new Size(DEV_AN2_END_SAVE, 16);
+            U1label.Size = new Size(25, 16);
             U1label.TabIndex = 0;
             U1label.Text = "U1";
             U1label.Visible = false;
@@ -1893,7 +1893,7 @@ namespace E8conf101
             MultK3label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             MultK3label.Location = new Point(607, 321);
             MultK3label.Name = "MultK3label";
-            MultK3label.Size = new Size(DEV_RS2_PROT_SAVE, 16);
+            MultK3label.Size = new Size(43, 16);
             MultK3label.TabIndex = 124;
             MultK3label.Text = "*   10^";
             // 
@@ -1903,7 +1903,7 @@ namespace E8conf101
             MultK2label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             MultK2label.Location = new Point(606, 292);
             MultK2label.Name = "MultK2label";
-            MultK2label.Size = new Size(DEV_RS2_PROT_SAVE, 16);
+            MultK2label.Size = new Size(43, 16);
             MultK2label.TabIndex = 123;
             MultK2label.Text = "*   10^";
             // 
@@ -1913,7 +1913,7 @@ namespace E8conf101
             MultK1label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
             MultK1label.Location = new Point(606, 263);
             MultK1label.Name = "MultK1label";
-            MultK1label.Size = new Size(DEV_RS2_PROT_SAVE, 16);
+            MultK1label.Size = new Size(43, 16);
             MultK1label.TabIndex = 122;
             MultK1label.Text = "*   10^";
             // 
@@ -1921,7 +1921,7 @@ namespace E8conf101
             // 
             PasswEnLabel.AutoSize = true;
             PasswEnLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 204);
-            PasswEnLabel.Location = new Point(385, DEV_CONFIG);
+            PasswEnLabel.Location = new Point(385, 65);
             PasswEnLabel.Name = "PasswEnLabel";
             PasswEnLabel.Size = new Size(131, 16);
             PasswEnLabel.TabIndex = 99;
@@ -1933,10 +1933,10 @@ namespace E8conf101
             PasswEnComboBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
             PasswEnComboBox.FormattingEnabled = true;
             PasswEnComboBox.Items.AddRange(new object[] { "выкл.", "вкл." });
-            PasswEnComboBox.Location = new Point(522, DEV_Ch1_MULT_SAVE);
+            PasswEnComboBox.Location = new Point(522, 61);
             PasswEnComboBox.Name = "PasswEnComboBox";
             PasswEnComboBox.RightToLeft = RightToLeft.No;
-            PasswEnComboBox.Size = new Size(76, DEV_AN1_END_SAVE);
+            PasswEnComboBox.Size = new Size(76, 24);
             PasswEnComboBox.TabIndex = 98;
             PasswEnComboBox.Text = "выкл.";
             // 
@@ -1948,7 +1948,7 @@ namespace E8conf101
             ParityComboBox.Location = new Point(68, 76);
             ParityComboBox.Name = "ParityComboBox";
             ParityComboBox.RightToLeft = RightToLeft.No;
-            ParityComboBox.Size = new Size(104, DEV_AN3_BEG_SAVE);
+            ParityComboBox.Size = new Size(104, 23);
             ParityComboBox.TabIndex = 98;
             ParityComboBox.Text = "без контр.";
             ParityComboBox.SelectedIndexChanged += ParityComboBox_SelectedIndexChanged;
@@ -1959,7 +1959,7 @@ namespace E8conf101
             label2.Font = new Font("Tahoma", 9.75F);
             label2.Location = new Point(12, 80);
             label2.Name = "label2";
-            label2.Size = new Size(DEV_PASSW_ENTER, 16);
+            label2.Size = new Size(56, 16);
             label2.TabIndex = 98;
             label2.Text = "Паритет";
             // 
@@ -1968,9 +1968,9 @@ namespace E8conf101
             PassEnterTextBox.ContextMenuStrip = SaveParContext;
             PassEnterTextBox.Enabled = false;
             PassEnterTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            PassEnterTextBox.Location = new Point(605, DEV_RS3_BAUD_SAVE);
+            PassEnterTextBox.Location = new Point(605, 32);
             PassEnterTextBox.Name = "PassEnterTextBox";
-            PassEnterTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
+            PassEnterTextBox.Size = new Size(76, 22);
             PassEnterTextBox.TabIndex = 98;
             PassEnterTextBox.Text = "12345";
             PassEnterTextBox.TextAlign = HorizontalAlignment.Center;
@@ -1979,9 +1979,9 @@ namespace E8conf101
             // PassEnterButton
             // 
             PassEnterButton.Enabled = false;
-            PassEnterButton.Location = new Point(687, DEV_RS3_BAUD_SAVE);
+            PassEnterButton.Location = new Point(687, 32);
             PassEnterButton.Name = "PassEnterButton";
-            PassEnterButton.Size = new Size(101, DEV_AN3_BEG_SAVE);
+            PassEnterButton.Size = new Size(101, 23);
             PassEnterButton.TabIndex = 98;
             PassEnterButton.Text = "Ввести пароль";
             PassEnterButton.UseVisualStyleBackColor = true;
@@ -1990,9 +1990,9 @@ namespace E8conf101
             // PassNewButton
             // 
             PassNewButton.Enabled = false;
-            PassNewButton.Location = new Point(687, DEV_Ch2_MULT_SAVE);
+            PassNewButton.Location = new Point(687, 62);
             PassNewButton.Name = "PassNewButton";
-            PassNewButton.Size = new Size(101, DEV_AN3_BEG_SAVE);
+            PassNewButton.Size = new Size(101, 23);
             PassNewButton.TabIndex = 99;
             PassNewButton.Text = "Новый пароль";
             PassNewButton.UseVisualStyleBackColor = true;
@@ -2003,19 +2003,19 @@ namespace E8conf101
             PassNewTextBox.ContextMenuStrip = SaveParContext;
             PassNewTextBox.Enabled = false;
             PassNewTextBox.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            PassNewTextBox.Location = new Point(605, DEV_Ch2_MULT_SAVE);
+            PassNewTextBox.Location = new Point(605, 62);
             PassNewTextBox.Name = "PassNewTextBox";
-            PassNewTextBox.Size = new Size(76, DEV_AN2_BEG_SAVE);
-            PassNewTextBox.TabIndex = NUM_CNTR_WDT;
+            PassNewTextBox.Size = new Size(76, 22);
+            PassNewTextBox.TabIndex = 100;
             PassNewTextBox.Text = "12345";
             PassNewTextBox.TextAlign = HorizontalAlignment.Center;
             PassNewTextBox.TextChanged += PassNewTextBox_TextChanged;
             // 
             // PassResetButton
             // 
-            PassResetButton.Location = new Point(522, DEV_RS3_BAUD_SAVE);
+            PassResetButton.Location = new Point(522, 32);
             PassResetButton.Name = "PassResetButton";
-            PassResetButton.Size = new Size(76, DEV_AN3_BEG_SAVE);
+            PassResetButton.Size = new Size(76, 23);
             PassResetButton.TabIndex = 101;
             PassResetButton.Text = "Сброс";
             PassResetButton.UseVisualStyleBackColor = true;
@@ -2026,7 +2026,7 @@ namespace E8conf101
             // 
             ModbusSetButton.Location = new Point(213, 79);
             ModbusSetButton.Name = "ModbusSetButton";
-            ModbusSetButton.Size = new Size(123, DEV_AN1_BEG_SAVE);
+            ModbusSetButton.Size = new Size(123, 21);
             ModbusSetButton.TabIndex = 102;
             ModbusSetButton.Text = "Уст. MODBUS RTU";
             toolTip1.SetToolTip(ModbusSetButton, "Установить MODBUS RTU");
