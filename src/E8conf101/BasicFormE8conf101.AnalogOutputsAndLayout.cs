@@ -90,7 +90,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn1Par()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1Par + 0x400), An1ParNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1Par + ADR_START_F3), An1ParNew);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn2Par()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2Par + 0x400), An2ParNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2Par + ADR_START_F3), An2ParNew);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn3Par()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3Par + 0x400), An3ParNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3Par + ADR_START_F3), An3ParNew);
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn1Type()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1Typ + 0x400), An1TypeNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1Typ + ADR_START_F3), An1TypeNew);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn2Type()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2Typ + 0x400), An2TypeNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2Typ + ADR_START_F3), An2TypeNew);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn3Type()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3Typ + 0x400), An3TypeNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3Typ + ADR_START_F3), An3TypeNew);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn1Beg()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1Beg + 0x400), An1BegNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1Beg + ADR_START_F3), An1BegNew);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn2Beg()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2Beg + 0x400), An2BegNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2Beg + ADR_START_F3), An2BegNew);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn3Beg()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3Beg + 0x400), An3BegNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3Beg + ADR_START_F3), An3BegNew);
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn1End()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1End + 0x400), An1EndNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An1End + ADR_START_F3), An1EndNew);
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn2End()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2End + 0x400), An2EndNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An2End + ADR_START_F3), An2EndNew);
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveAn3End()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3End + 0x400), An3EndNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.An3End + ADR_START_F3), An3EndNew);
         }
 
         #endregion

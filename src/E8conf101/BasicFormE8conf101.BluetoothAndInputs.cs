@@ -20,9 +20,9 @@ namespace E8conf101
             F_BleChangeDev = false;
 
             this.Invoke(new System.Windows.Forms.MethodInvoker(() => {
-                // Every connect restarts the no-answer countdown at 10, the same value
-                // BasicForm_Activated uses.
-                cntrNoAnswBleDev = 10;
+                // Every connect restarts the no-answer countdown at QUANT_NO_ANSW_BLE, the same
+                // value BasicForm_Activated uses.
+                cntrNoAnswBleDev = QUANT_NO_ANSW_BLE;
 
                 ComLabel.Text = "Bluetooth Connected";
                 BaudLabel.Text = selectedDBni.Name;
@@ -34,8 +34,8 @@ namespace E8conf101
 
                 // Both step counters go to 0 so the polling cycle starts again from its first step
                 // on the new device.
-                next_cntr_send = 0;
-                cntr_send = 0;
+                next_cntr_send = DEV_NAME;
+                cntr_send = DEV_NAME;
                 Ask();
 
                 PassEnterTextBox.BackColor = Color.White;
@@ -1084,14 +1084,14 @@ namespace E8conf101
                 CantConBleDev();
             }
             // Every activation restarts the wait for the first BLE answer and resets the no-answer
-            // countdown to 10.
+            // countdown to QUANT_NO_ANSW_BLE.
             F_waitFirstAnsewBle = true;
-            cntrNoAnswBleDev = 10;
+            cntrNoAnswBleDev = QUANT_NO_ANSW_BLE;
 
             // Polling restarts from step 0 only when a helper form had stopped it.
             if (F_needStartSendTimer == true)
             {
-                next_cntr_send = 0;
+                next_cntr_send = DEV_NAME;
                 SendTimer.Enabled = true;
                 F_needStartSendTimer = false;
             }

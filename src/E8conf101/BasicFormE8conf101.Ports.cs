@@ -134,7 +134,7 @@ namespace E8conf101
                         {
                             // номер совпал - запрос номера в сети RS1
                             ModBus.Cntr_rx = 0;
-                            if (ModBus.PrepareSend(NumDev, (byte)Req.READ_HOLDING_REGISTER, (ushort)(ADDR_TX.RS1Num + 0x400), 1))
+                            if (ModBus.PrepareSend(NumDev, (byte)Req.READ_HOLDING_REGISTER, (ushort)(ADDR_TX.RS1Num + ADR_START_F3), 1))
                                 ModBus.SendTx();
                             cntrWaitFind = 0;
                             return;
@@ -145,7 +145,7 @@ namespace E8conf101
                         findDev.DevNumRsTextBox.Text = getIntFromRx(receive, 3).ToString();
                         findDev.BaudeRateRsTextBox.Text = BaudRate.ToString();
                         NumDev1ComboBox.Text = findDev.DevNumRsTextBox.Text;
-                        next_cntr_send = 0;
+                        next_cntr_send = DEV_NAME;
                         return;
                     }
                 }
@@ -158,7 +158,7 @@ namespace E8conf101
                     // ни на одной скорости нет - возврат прежней скорости
                     BaudRate = oldBaudRate;
                     openComModbus();
-                    next_cntr_send = 0;
+                    next_cntr_send = DEV_NAME;
                     return;
                 }
             }

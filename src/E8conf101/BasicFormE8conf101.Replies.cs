@@ -66,9 +66,9 @@ namespace E8conf101
 
         /// <summary>
         /// Unlike getFloatFromRx, the configuration block stores the float in host byte order, so
-        /// the four bytes are copied unchanged. When the flag byte at DEV_RS1_BAUD_SAVE is 1 the
-        /// stored input is divided by the square root of three and then rounded to a whole number,
-        /// e.g. 380 becomes 219.39 and is shown as 219.
+        /// the four bytes are copied unchanged. When the flag byte at 30 is 1 the stored input is
+        /// divided by the square root of three and then rounded to a whole number, e.g. 380
+        /// becomes 219.39 and is shown as 219.
         /// </summary>
         private float getFloatFromRxConfig(Byte[] rc, int pos)
         {
@@ -79,7 +79,7 @@ namespace E8conf101
             arrB[2] = rc[pos + 2];
             arrB[3] = rc[pos + 3];
             ret = BitConverter.ToSingle(arrB, 0);
-            if (rc[DEV_RS1_BAUD_SAVE] == 1) ret = ret / (float)Math.Sqrt(3.0);
+            if (rc[30] == 1) ret = ret / (float)Math.Sqrt(3.0);
             ret = Convert.ToSingle(Math.Round(ret));
             return ret;
         }
@@ -96,56 +96,55 @@ namespace E8conf101
             string tmpStrN = cN;
 
             // The configuration block is handled only when the byte count lies strictly between
-            // these two constants. Any shorter or longer reply is ignored and the form keeps its
-            // previous values.
-            if (numReceive < DEV_Ch2_NOM_SAVE && numReceive > DEV_RS1_BAUD_SAVE)
+            // 30 and 34. Any shorter or longer reply is ignored and the form keeps its previous
+            // values.
+            if (numReceive < 34 && numReceive > 30)
             {
-                // The device type is a little-endian 16-bit value whose low byte is at
-                // DEV_RS1_NUM_SAVE and high byte at DEV_RS2_NUM_SAVE.
-                tp = rs[DEV_RS2_NUM_SAVE] * 256 + rs[DEV_RS1_NUM_SAVE];
+                // The device type is a little-endian 16-bit value whose low byte is at 27 and high
+                // byte at 28.
+                tp = rs[28] * 256 + rs[27];
                 confForm.TypeComboBox.Text = tp.ToString();
                 confForm.InputComboBox.Text = getFloatFromRxConfig(rs, 3).ToString();
-                if (tp == DEV_F3onlyDIDO) confForm.InputComboBox.Text += "A";
-                else if (tp == DEV_F3fromIP) confForm.InputComboBox.Text += "V";
-                if (rs[DEV_RS1_BAUD_SAVE] == 1) confForm.Sqrt3CheckBox.Checked = true;
+                if (tp == 54) confForm.InputComboBox.Text += "A";
+                else if (tp == 55) confForm.InputComboBox.Text += "V";
+                if (rs[30] == 1) confForm.Sqrt3CheckBox.Checked = true;
                 else confForm.Sqrt3CheckBox.Checked = false;
                 // The byte value 110 is the ASCII code of 'n'. It selects the "n" channel suffix,
                 // and any other value keeps "c".
                 if (rs[16] == 110) tmpStrN = "n";
-                confForm.NumChComboBox.Text = rs[DEV_AN1_PAR_SAVE].ToString() + tmpStrN;
+                confForm.NumChComboBox.Text = rs[15].ToString() + tmpStrN;
 
                 string an1;
                 string an2;
                 string an3;
-                // The three analog-out bytes are read into an3, an1, an2 and assigned to outputs
-                // 1, 2, 3 in that rotated order. Each byte must be a valid index into AnTypesAll
-                // or the indexer throws.
-                an3 = confForm.AnTypesAll[rs[DEV_AN3_PAR_SAVE]];
-                an1 = confForm.AnTypesAll[rs[DEV_AN1_TYPE_SAVE]];
-                an2 = confForm.AnTypesAll[rs[DEV_AN2_TYPE_SAVE]];
+                // The three analog-out bytes are read into an1, an2, an3 and assigned to outputs
+                // 1, 2, 3. Each byte must be a valid index into AnTypesAll or the indexer throws.
+                an1 = confForm.AnTypesAll[rs[17]];
+                an2 = confForm.AnTypesAll[rs[18]];
+                an3 = confForm.AnTypesAll[rs[19]];
 
-                confForm.AnOut1ComboBox.Text = an3;
-                confForm.AnOut2ComboBox.Text = an1;
-                confForm.AnOut3ComboBox.Text = an2;
+                confForm.AnOut1ComboBox.Text = an1;
+                confForm.AnOut2ComboBox.Text = an2;
+                confForm.AnOut3ComboBox.Text = an3;
 
-                if (rs[DEV_AN3_TYPE_SAVE] > 0) confForm.NumRsComboBox.Text = rs[DEV_AN3_TYPE_SAVE].ToString();
+                if (rs[20] > 0) confForm.NumRsComboBox.Text = rs[20].ToString();
                 else confForm.NumRsComboBox.Text = "нет";
 
-                if (rs[DEV_AN1_BEG_SAVE] == 1) confForm.NumEthComboBox.Text = rs[DEV_AN1_BEG_SAVE].ToString();
+                if (rs[21] == 1) confForm.NumEthComboBox.Text = rs[21].ToString();
                 else confForm.NumEthComboBox.Text = "нет";
 
-                if (rs[DEV_AN2_BEG_SAVE] == 1) confForm.NFCcomboBox.Text = "есть";
+                if (rs[22] == 1) confForm.NFCcomboBox.Text = "есть";
                 else confForm.NFCcomboBox.Text = "нет";
 
-                if (rs[DEV_AN3_BEG_SAVE] == 1) confForm.USBcomboBox.Text = "есть";
+                if (rs[23] == 1) confForm.USBcomboBox.Text = "есть";
                 else confForm.USBcomboBox.Text = "нет";
 
-                if (rs[DEV_AN1_END_SAVE] == 1) confForm.RTCcomboBox.Text = "есть";
+                if (rs[24] == 1) confForm.RTCcomboBox.Text = "есть";
                 else confForm.RTCcomboBox.Text = "нет";
 
                 // Two single-digit fields are combined into a decimal number, e.g. 1 and 6 give
                 // 16. A single-digit result is padded to two characters, so 6 is shown as "06".
-                tmpRegInd = rs[DEV_AN2_END_SAVE] * 10 + rs[DEV_AN3_END_SAVE];
+                tmpRegInd = rs[25] * 10 + rs[26];
                 if (tmpRegInd == 0) confForm.DiDoComboBox.Text = "нет";
                 else
                 {
@@ -371,12 +370,12 @@ namespace E8conf101
                 }
 
 
-                Ch1NomTextBox.Text = getFloatFromRx(rc, DEV_AN3_BEG_SAVE).ToString();
-                Ch1DenomTextBox.Text = getFloatFromRx(rc, DEV_RS1_NUM_SAVE).ToString();
+                Ch1NomTextBox.Text = getFloatFromRx(rc, 23).ToString();
+                Ch1DenomTextBox.Text = getFloatFromRx(rc, 27).ToString();
                 // The multiplier register holds three times the index into Multiple, e.g. 6
                 // selects Multiple[2]. Values whose quotient is out of range leave the combo
                 // unchanged.
-                i = (Int16)(getIntFromRx(rc, DEV_RS2_BAUD_SAVE) / 3);
+                i = (Int16)(getIntFromRx(rc, 31) / 3);
                 if (i < Multiple.Length && i >= 0) Ch1MultComboBox.Text = Multiple[i];
 
                 // Scheme 3 shows voltage boxes 0 to 2 only, and scheme 4 shows all seven. This
@@ -453,11 +452,11 @@ namespace E8conf101
                     Ch3DenomTextBox.Text = getFloatFromRx(rc, 115).ToString();
                     Ch3MultComboBox.Text = getStrFromArr(Multiple, getIntFromRx(rc, 119) / 3);
                 }
-                An1ParComboBox.Text = GetPamAn(getIntFromRx(rc, DEV_RS1_CONF_SAVE));
-                An1TypeComboBox.Text = GetStrAnalogOut(getIntFromRx(rc, DEV_RS3_CONF_SAVE));
+                An1ParComboBox.Text = GetPamAn(getIntFromRx(rc, 45));
+                An1TypeComboBox.Text = GetStrAnalogOut(getIntFromRx(rc, 47));
                 // Range limits are sent in tenths, e.g. 45 is displayed as 4.5.
-                f1 = getIntFromRx(rc, DEV_RS2_PU25_PAR_SAVE) / 10.0f;
-                f2 = getIntFromRx(rc, DEV_RS1_PU25_TIME_SAVE) / 10.0f;
+                f1 = getIntFromRx(rc, 49) / 10.0f;
+                f2 = getIntFromRx(rc, 51) / 10.0f;
                 An1BegTextBox.Text = f1.ToString("N1");
                 An1EndTextBox.Text = f2.ToString("N1");
 
@@ -479,13 +478,13 @@ namespace E8conf101
 
                 // Baud registers are offset by 2 from the combo index, e.g. 2 selects the first
                 // item. A value below 2, like one past the list, leaves the box as it was.
-                i = (Int16)(getIntFromRx(rc, DEV_Ch1_NOM_SAVE) - 2);
+                i = (Int16)(getIntFromRx(rc, 33) - 2);
                 if (i >= 0 && i < RS1BaudComboBox.Items.Count) RS1BaudComboBox.SelectedIndex = i;
-                RS1NumComboBox.Text = getIntFromRx(rc, DEV_Ch3_NOM_SAVE).ToString();
-                RS1ProtComboBox.Text = GetProtocol(getIntFromRx(rc, DEV_Ch2_DENOM_SAVE));
-                RS1ConfComboBox.Text = GetParity(getIntFromRx(rc, DEV_TUN));
-                Pu25ParRs1comboBox.Text = GetPamAn(getIntFromRx(rc, DEV_CHECK_REGIME));
-                f1 = getIntFromRx(rc, DEV_RS2_PROT_SAVE) / 10.0f;
+                RS1NumComboBox.Text = getIntFromRx(rc, 35).ToString();
+                RS1ProtComboBox.Text = GetProtocol(getIntFromRx(rc, 37));
+                RS1ConfComboBox.Text = GetParity(getIntFromRx(rc, 39));
+                Pu25ParRs1comboBox.Text = GetPamAn(getIntFromRx(rc, 41));
+                f1 = getIntFromRx(rc, 43) / 10.0f;
                 Pu25TimeRs1TextBox.Text = f1.ToString("N1");
 
                 i = (Int16)(getIntFromRx(rc, 77) - 2);
@@ -671,11 +670,11 @@ namespace E8conf101
                         // When the queue is exhausted, or the save is not a save-all, polling
                         // returns to request 2.
                         F_saveAll = false;
-                        cntr_send = 2;
+                        cntr_send = DEV_F3noDIDO;
 
                     }
                 }
-                else cntr_send = 2;
+                else cntr_send = DEV_F3noDIDO;
             }
         }
         private void SelNextAsk()
@@ -688,69 +687,69 @@ namespace E8conf101
             // password requests 56, 57 and 60 return to 6.
             switch (cntr_send)
             {
-                case 0:
-                    cntr_send = 1;
+                case DEV_NAME:
+                    cntr_send = DEV_SER_NUM;
                     break;
-                case 1:
+                case DEV_SER_NUM:
                     cntr_send = DEV_CONFIG;
                     break;
-                case 65:
-                    cntr_send = 2;
+                case DEV_CONFIG:
+                    cntr_send = DEV_F3noDIDO;
                     break;
-                case 2:
-                    cntr_send = 6;
+                case DEV_F3noDIDO:
+                    cntr_send = DEV_F4;
                     break;
-                case 6:
-                    cntr_send = 6;
+                case DEV_F4:
+                    cntr_send = DEV_F4;
                     break;
-                case 15:
-                case 16:
-                case 17:
-                case 18:
-                case 19:
-                case 20:
-                case 21:
-                case 22:
-                case 23:
-                case 24:
-                case 25:
-                case 26:
-                case 27:
-                case 28:
-                case 29:
-                case 30:
-                case 31:
-                case 32:
-                case 33:
-                case 34:
-                case 35:
-                case 36:
-                case 37:
-                case 38:
-                case 42:
-                case 43:
-                case 44:
-                case 45:
-                case 46:
-                case 47:
-                case 48:
-                case 49:
-                case 50:
-                case 51:
-                case 52:
-                case 53:
-                case 58:
-                case 59:
-                case 61:
-                case 62:
-                case 63:
-                case 64:
+                case DEV_AN1_PAR_SAVE:
+                case DEV_AN2_PAR_SAVE:
+                case DEV_AN3_PAR_SAVE:
+                case DEV_AN1_TYPE_SAVE:
+                case DEV_AN2_TYPE_SAVE:
+                case DEV_AN3_TYPE_SAVE:
+                case DEV_AN1_BEG_SAVE:
+                case DEV_AN2_BEG_SAVE:
+                case DEV_AN3_BEG_SAVE:
+                case DEV_AN1_END_SAVE:
+                case DEV_AN2_END_SAVE:
+                case DEV_AN3_END_SAVE:
+                case DEV_RS1_NUM_SAVE:
+                case DEV_RS2_NUM_SAVE:
+                case DEV_RS3_NUM_SAVE:
+                case DEV_RS1_BAUD_SAVE:
+                case DEV_RS2_BAUD_SAVE:
+                case DEV_RS3_BAUD_SAVE:
+                case DEV_Ch1_NOM_SAVE:
+                case DEV_Ch2_NOM_SAVE:
+                case DEV_Ch3_NOM_SAVE:
+                case DEV_Ch1_DENOM_SAVE:
+                case DEV_Ch2_DENOM_SAVE:
+                case DEV_Ch3_DENOM_SAVE:
+                case DEV_RS1_PROT_SAVE:
+                case DEV_RS2_PROT_SAVE:
+                case DEV_RS3_PROT_SAVE:
+                case DEV_RS1_CONF_SAVE:
+                case DEV_RS2_CONF_SAVE:
+                case DEV_RS3_CONF_SAVE:
+                case DEV_RS1_PU25_PAR_SAVE:
+                case DEV_RS2_PU25_PAR_SAVE:
+                case DEV_RS3_PU25_PAR_SAVE:
+                case DEV_RS1_PU25_TIME_SAVE:
+                case DEV_RS2_PU25_TIME_SAVE:
+                case DEV_RS3_PU25_TIME_SAVE:
+                case DEV_PASSW_EN_SAVE:
+                case DEV_BRIGHT_SAVE:
+                case DEV_Ch1_MULT_SAVE:
+                case DEV_Ch2_MULT_SAVE:
+                case DEV_Ch3_MULT_SAVE:
+                case DEV_SHEME_SAVE:
                     SelectNextSave();
                     break;
-                case 56:
-                case 57:
-                case 60:
-                    cntr_send = 6;
+                case DEV_PASSW_ENTER:
+                case DEV_PASSW_NEW_SAVE:
+                case DEV_PASSW_RESET:
+                    cntr_send = DEV_F4;
                     break;
             }
         }
@@ -763,70 +762,70 @@ namespace E8conf101
             if (next_cntr_send != cntr_send) { cntr_send = next_cntr_send; return; }
             switch (cntr_send)
             {
-                case 0:
-                    cntr_send = 0;
+                case DEV_NAME:
+                    cntr_send = DEV_NAME;
                     break;
-                case 1:
-                    cntr_send = 0;
+                case DEV_SER_NUM:
+                    cntr_send = DEV_NAME;
                     break;
-                case 2:
-                    cntr_send = 0;
+                case DEV_F3noDIDO:
+                    cntr_send = DEV_NAME;
                     break;
-                case 60:
-                    cntr_send = 0;
+                case DEV_PASSW_RESET:
+                    cntr_send = DEV_NAME;
                     break;
-                case 6:
-                    cntr_send = 0;
+                case DEV_F4:
+                    cntr_send = DEV_NAME;
                     break;
-                case 15:
-                case 16:
-                case 17:
-                case 18:
-                case 19:
-                case 20:
-                case 21:
-                case 22:
-                case 23:
-                case 24:
-                case 25:
-                case 26:
-                case 27:
-                case 28:
-                case 29:
-                case 30:
-                case 31:
-                case 32:
-                case 33:
-                case 34:
-                case 35:
-                case 36:
-                case 37:
-                case 38:
-                case 42:
-                case 43:
-                case 44:
-                case 45:
-                case 46:
-                case 47:
-                case 48:
-                case 49:
-                case 50:
-                case 51:
-                case 52:
-                case 53:
-                case 58:
-                case 59:
-                case 61:
-                case 62:
-                case 63:
-                case 64:
-                    cntr_send = 0;
+                case DEV_AN1_PAR_SAVE:
+                case DEV_AN2_PAR_SAVE:
+                case DEV_AN3_PAR_SAVE:
+                case DEV_AN1_TYPE_SAVE:
+                case DEV_AN2_TYPE_SAVE:
+                case DEV_AN3_TYPE_SAVE:
+                case DEV_AN1_BEG_SAVE:
+                case DEV_AN2_BEG_SAVE:
+                case DEV_AN3_BEG_SAVE:
+                case DEV_AN1_END_SAVE:
+                case DEV_AN2_END_SAVE:
+                case DEV_AN3_END_SAVE:
+                case DEV_RS1_NUM_SAVE:
+                case DEV_RS2_NUM_SAVE:
+                case DEV_RS3_NUM_SAVE:
+                case DEV_RS1_BAUD_SAVE:
+                case DEV_RS2_BAUD_SAVE:
+                case DEV_RS3_BAUD_SAVE:
+                case DEV_Ch1_NOM_SAVE:
+                case DEV_Ch2_NOM_SAVE:
+                case DEV_Ch3_NOM_SAVE:
+                case DEV_Ch1_DENOM_SAVE:
+                case DEV_Ch2_DENOM_SAVE:
+                case DEV_Ch3_DENOM_SAVE:
+                case DEV_RS1_PROT_SAVE:
+                case DEV_RS2_PROT_SAVE:
+                case DEV_RS3_PROT_SAVE:
+                case DEV_RS1_CONF_SAVE:
+                case DEV_RS2_CONF_SAVE:
+                case DEV_RS3_CONF_SAVE:
+                case DEV_RS1_PU25_PAR_SAVE:
+                case DEV_RS2_PU25_PAR_SAVE:
+                case DEV_RS3_PU25_PAR_SAVE:
+                case DEV_RS1_PU25_TIME_SAVE:
+                case DEV_RS2_PU25_TIME_SAVE:
+                case DEV_RS3_PU25_TIME_SAVE:
+                case DEV_PASSW_EN_SAVE:
+                case DEV_BRIGHT_SAVE:
+                case DEV_Ch1_MULT_SAVE:
+                case DEV_Ch2_MULT_SAVE:
+                case DEV_Ch3_MULT_SAVE:
+                case DEV_SHEME_SAVE:
+                    cntr_send = DEV_NAME;
                     cntrSaveOnePar = 0;
                     break;
-                case 56:
-                case 57:
+                case DEV_PASSW_ENTER:
+                case DEV_PASSW_NEW_SAVE:
                     PassEnterTextBox.BackColor = Color.White;
-                    cntr_send = 0;
+                    cntr_send = DEV_NAME;
                     cntrSaveOnePar = 0;
                     break;
             }
@@ -836,81 +835,81 @@ namespace E8conf101
             if (next_cntr_send != cntr_send) { cntr_send = next_cntr_send; return; }
             switch (cntr_send)
             {
-                case 0:
-                    cntr_send = 1;
+                case DEV_NAME:
+                    cntr_send = DEV_SER_NUM;
                     break;
-                case 1:
-                    cntr_send = 2;
+                case DEV_SER_NUM:
+                    cntr_send = DEV_F3noDIDO;
                     break;
-                case 2:
+                case DEV_F3noDIDO:
                     // receive[2] holds the exception code of the error reply. Code 6 retries
                     // request 2, and any other code moves on to 6.
-                    if (receive[2] == 6) cntr_send = 2;
-                    else cntr_send = 6;
+                    if (receive[2] == 6) cntr_send = DEV_F3noDIDO;
+                    else cntr_send = DEV_F4;
                     break;
-                case 60:
-                    cntr_send = 6;
+                case DEV_PASSW_RESET:
+                    cntr_send = DEV_F4;
                     break;
-                case 6:
-                    cntr_send = 0;
+                case DEV_F4:
+                    cntr_send = DEV_NAME;
                     break;
-                case 15:
-                case 16:
-                case 17:
-                case 18:
-                case 19:
-                case 20:
-                case 21:
-                case 22:
-                case 23:
-                case 24:
-                case 25:
-                case 26:
-                case 27:
-                case 28:
-                case 29:
-                case 30:
-                case 31:
-                case 32:
-                case 33:
-                case 34:
-                case 35:
-                case 36:
-                case 37:
-                case 38:
-                case 42:
-                case 43:
-                case 44:
-                case 45:
-                case 46:
-                case 47:
-                case 48:
-                case 49:
-                case 50:
-                case 51:
-                case 52:
-                case 53:
-                case 58:
-                case 59:
-                case 61:
-                case 62:
-                case 63:
-                case 64:
+                case DEV_AN1_PAR_SAVE:
+                case DEV_AN2_PAR_SAVE:
+                case DEV_AN3_PAR_SAVE:
+                case DEV_AN1_TYPE_SAVE:
+                case DEV_AN2_TYPE_SAVE:
+                case DEV_AN3_TYPE_SAVE:
+                case DEV_AN1_BEG_SAVE:
+                case DEV_AN2_BEG_SAVE:
+                case DEV_AN3_BEG_SAVE:
+                case DEV_AN1_END_SAVE:
+                case DEV_AN2_END_SAVE:
+                case DEV_AN3_END_SAVE:
+                case DEV_RS1_NUM_SAVE:
+                case DEV_RS2_NUM_SAVE:
+                case DEV_RS3_NUM_SAVE:
+                case DEV_RS1_BAUD_SAVE:
+                case DEV_RS2_BAUD_SAVE:
+                case DEV_RS3_BAUD_SAVE:
+                case DEV_Ch1_NOM_SAVE:
+                case DEV_Ch2_NOM_SAVE:
+                case DEV_Ch3_NOM_SAVE:
+                case DEV_Ch1_DENOM_SAVE:
+                case DEV_Ch2_DENOM_SAVE:
+                case DEV_Ch3_DENOM_SAVE:
+                case DEV_RS1_PROT_SAVE:
+                case DEV_RS2_PROT_SAVE:
+                case DEV_RS3_PROT_SAVE:
+                case DEV_RS1_CONF_SAVE:
+                case DEV_RS2_CONF_SAVE:
+                case DEV_RS3_CONF_SAVE:
+                case DEV_RS1_PU25_PAR_SAVE:
+                case DEV_RS2_PU25_PAR_SAVE:
+                case DEV_RS3_PU25_PAR_SAVE:
+                case DEV_RS1_PU25_TIME_SAVE:
+                case DEV_RS2_PU25_TIME_SAVE:
+                case DEV_RS3_PU25_TIME_SAVE:
+                case DEV_PASSW_EN_SAVE:
+                case DEV_BRIGHT_SAVE:
+                case DEV_Ch1_MULT_SAVE:
+                case DEV_Ch2_MULT_SAVE:
+                case DEV_Ch3_MULT_SAVE:
+                case DEV_SHEME_SAVE:
                     // Exception 246 means a password is required. The save stops, the password box
                     // turns red and polling returns to 2. Code 6 repeats the same item, and any
                     // other code skips it.
                     if (receive[2] == 246)
                     {
                         PassEnterTextBox.BackColor = Color.Red;
-                        cntr_send = 2;
+                        cntr_send = DEV_F3noDIDO;
                         break;
                     }
                     if (receive[2] != 6) SelectNextSave();
                     break;
-                case 56:
+                case DEV_PASSW_ENTER:
                     if (receive[2] == 246)
                         PassEnterTextBox.BackColor = Color.Red;
-                    cntr_send = 6;
+                    cntr_send = DEV_F4;
 
                     // Code 249 signals more than three wrong passwords, and the device must be
                     // restarted before another entry is accepted.
@@ -922,9 +921,9 @@ namespace E8conf101
                                                                     System.Windows.Forms.MessageBoxDefaultButton.Button1,
                                                                     System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
                     break;
-                case 57:
+                case DEV_PASSW_NEW_SAVE:
                     PassNewTextBox.BackColor = Color.Red;
-                    cntr_send = 6;
+                    cntr_send = DEV_F4;
                     break;
                 default:
                     break;

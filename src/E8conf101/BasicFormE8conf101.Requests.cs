@@ -31,7 +31,7 @@ namespace E8conf101
         private bool Process_Answer()
         {
             bool F_exc = false;
-            bool F_err;
+            bool F_answer;
             bool F_Err_Name = false;
             byte[] ar;
             // The BLE path checks the frame itself and copies it into receive and numReceive, so
@@ -39,18 +39,18 @@ namespace E8conf101
             if( F_useBluetooth )
             {
                 ar = null;
-                F_err = false;
+                F_answer = false;
                 if( bleExchange.GetReadDataE104(out ar) )
                 {
                     if( ar != null )
                     {
-                        F_err = ModBus.CheckRxData(ar, out F_exc);
-                        if( F_err )
+                        F_answer = ModBus.CheckRxData(ar, out F_exc);
+                        if( F_answer )
                         {
                             receive = new byte[ar.Length];
                             for( int i = 0; i < ar.Length; i++ )
                             {
-                                receive[i] = (byte)ar[i];
+                                receive[i] = ar[i];
                             }
                             numReceive = receive.Length;
                         }
@@ -59,11 +59,9 @@ namespace E8conf101
             }
             else
             {
-                F_err = ModBus.GetReceivedData(ref receive, out numReceive, out F_exc);
+                F_answer = ModBus.GetReceivedData(ref receive, out numReceive, out F_exc);
             }
-            // F_err is true when a valid reply was received, not when there was an error. The
-            // returned value keeps that meaning.
-            if( F_err )
+            if( F_answer )
             {
                 if( F_exc )
                 {
@@ -203,7 +201,7 @@ namespace E8conf101
                         VersionLabel.Text = "________";
                         SerNumLabel.Text  = "_____";
                         cntrNoAnswDev = 0;
-                        next_cntr_send = 0;
+                        next_cntr_send = DEV_NAME;
 
                         SelNextNoAnswerAsk(); 
                     }
@@ -223,7 +221,7 @@ namespace E8conf101
             }
             Debug_Window.richTextBox1.AppendText( Environment.NewLine );
             EmptyTextBox.Visible = false;    // фикция
-            return F_err;
+            return F_answer;
         }
 
         /// <summary>
@@ -476,14 +474,14 @@ namespace E8conf101
         {
             setTimerInterval( 330 );
             return ModBus.PrepareSend(NumDev,      (byte)Req.READ_HOLDING_REGISTER, 
-                (ushort)20480, (short)DEV_SHEME_SAVE);
+                (ushort)20480, (short)64);
         }
 
      private bool AskDev_Config()
         {
             // Reads 14 registers, 12293 to 12306.
             return ModBus.PrepareSend(NumDev, (byte)Req.READ_HOLDING_REGISTER,
-               12293, (short)14);
+               12293, (short)LEN_CONF);
         }
 
         private bool AskDev_F3noDIDO()
@@ -492,7 +490,7 @@ namespace E8conf101
             // The three F3 reads are contiguous: 1024 + 69 = 1093 starts the DIDO read, and 1093 +
             // 136 = 1229 starts the read from IP1.
             return ModBus.PrepareSend(NumDev, (byte)Req.READ_HOLDING_REGISTER,
-                (ushort)1024, (ushort)69);    // количество запросов
+                ADR_START_F3, (ushort)69);    // количество запросов
         }
 
        private bool AskDev_F3onlyDIDO()
@@ -651,16 +649,16 @@ namespace E8conf101
             }
             else
             {
-                cntrNoAnswBleDev = 10;
+                cntrNoAnswBleDev = QUANT_NO_ANSW_BLE;
             }
             if( SendTimer.Enabled == false )
             {
-                next_cntr_send = 0;
+                next_cntr_send = DEV_NAME;
                 SendTimer.Enabled = true;
             }
             else
             {
-                next_cntr_send = 0;
+                next_cntr_send = DEV_NAME;
                 PassEnterTextBox.BackColor = Color.White;
                 PassNewTextBox.BackColor   = Color.White;
             }
@@ -728,7 +726,7 @@ namespace E8conf101
             }
             numDev.Text=answ;
             numDev.Select(numDev.Text.Length, 0);
-            next_cntr_send = 0;
+            next_cntr_send = DEV_NAME;
         }
 
         private void TunButton_Click( object sender, EventArgs e)

@@ -18,9 +18,9 @@ namespace E8conf101
         private bool AskSaveRs1Num()
         {
             // Settings are written with function 0x06, a single-register write. The target is
-            // ADDR_TX plus 0x400, and every channel, serial and analog setting in this file uses
-            // that same offset. Only the two password registers go without it.
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Num + 0x400), Rs1NumNew);
+            // ADDR_TX plus ADR_START_F3, and every channel, serial and analog setting in this file
+            // uses that same offset. Only the two password registers go without it.
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Num + ADR_START_F3), Rs1NumNew);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs2Num()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Num + 0x400), Rs2NumNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Num + ADR_START_F3), Rs2NumNew);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs3Num()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Num + 0x400), Rs3NumNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Num + ADR_START_F3), Rs3NumNew);
         }
 
 
@@ -45,7 +45,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs1Baud()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Baud + 0x400), Rs1BaudNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Baud + ADR_START_F3), Rs1BaudNew);
         }
 
 
@@ -54,7 +54,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs2Baud()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Baud + 0x400), Rs2BaudNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Baud + ADR_START_F3), Rs2BaudNew);
         }
 
 
@@ -63,7 +63,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs3Baud()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Baud + 0x400), Rs3BaudNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Baud + ADR_START_F3), Rs3BaudNew);
         }
 
 
@@ -72,7 +72,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs1Prot()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Prot + 0x400), Rs1ProtNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Prot + ADR_START_F3), Rs1ProtNew);
         }
 
 
@@ -81,7 +81,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs2Prot()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Prot + 0x400), Rs2ProtNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Prot + ADR_START_F3), Rs2ProtNew);
         }
 
 
@@ -90,7 +90,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs3Prot()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Prot + 0x400), Rs3ProtNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Prot + ADR_START_F3), Rs3ProtNew);
         }
 
 
@@ -99,7 +99,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs1Conf()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Conf + 0x400), Rs1ConfNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Conf + ADR_START_F3), Rs1ConfNew);
         }
 
 
@@ -108,7 +108,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs2Conf()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Conf + 0x400), Rs2ConfNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Conf + ADR_START_F3), Rs2ConfNew);
         }
 
 
@@ -117,7 +117,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRs3Conf()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Conf + 0x400), Rs3ConfNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Conf + ADR_START_F3), Rs3ConfNew);
         }
 
 
@@ -126,7 +126,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRS1Pu25Par()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Pu25Par + 0x400), RS1Pu25ParNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Pu25Par + ADR_START_F3), RS1Pu25ParNew);
         }
 
 
@@ -135,7 +135,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRS2Pu25Par()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Pu25Par + 0x400), RS2Pu25ParNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Pu25Par + ADR_START_F3), RS2Pu25ParNew);
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRS3Pu25Par()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Pu25Par + 0x400), RS3Pu25ParNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Pu25Par + ADR_START_F3), RS3Pu25ParNew);
         }
 
 
@@ -152,7 +152,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRS1Pu25Time()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Pu25Time + 0x400), RS1Pu25TimeNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS1Pu25Time + ADR_START_F3), RS1Pu25TimeNew);
         }
 
 
@@ -161,7 +161,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRS2Pu25Time()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Pu25Time + 0x400), RS2Pu25TimeNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS2Pu25Time + ADR_START_F3), RS2Pu25TimeNew);
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveRS3Pu25Time()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Pu25Time + 0x400), RS3Pu25TimeNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.RS3Pu25Time + ADR_START_F3), RS3Pu25TimeNew);
         }
 
 
@@ -183,7 +183,7 @@ namespace E8conf101
         /// <returns></returns>
         private bool AskPasswEnter()
         {
-            // PASSW_ENTER and PASSW_NEW_SAVE are sent as-is, with no 0x400 offset. Their values
+            // PASSW_ENTER and PASSW_NEW_SAVE are sent as-is, with no ADR_START_F3 offset. Their values
             // sit at the top of the 16-bit range, so adding the offset would not fit in a ushort.
             return ModBus.PrepareSend(NumDev, 0x06, (ushort)ADDR_TX.PASSW_ENTER, enterPass);
         }
@@ -206,7 +206,7 @@ namespace E8conf101
         {
             // The combo's SelectedIndex is sent directly as the register value. The item order in
             // PasswEnComboBox therefore has to match the device's codes.
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.PasswEn + 0x400), (ushort)PasswEnComboBox.SelectedIndex);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.PasswEn + ADR_START_F3), (ushort)PasswEnComboBox.SelectedIndex);
         }
 
 
@@ -230,7 +230,7 @@ namespace E8conf101
         /// </summary>
         private bool AskK1multSave()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Mult + 0x400), Ch1MultNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Mult + ADR_START_F3), Ch1MultNew);
         }
 
 
@@ -239,7 +239,7 @@ namespace E8conf101
         /// </summary>
         private bool AskK2multSave()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Mult + 0x400), Ch2MultNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Mult + ADR_START_F3), Ch2MultNew);
         }
 
 
@@ -248,7 +248,7 @@ namespace E8conf101
         /// </summary>
         private bool AskK3multSave()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Mult + 0x400), Ch3MultNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Mult + ADR_START_F3), Ch3MultNew);
         }
 
 
@@ -258,7 +258,7 @@ namespace E8conf101
         /// <returns></returns>
         private bool AskSaveBright()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Bright + 0x400), BrightNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Bright + ADR_START_F3), BrightNew);
         }
 
 
@@ -267,7 +267,7 @@ namespace E8conf101
         /// </summary>
         private bool AskSaveSheme()
         {
-            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Sheme + 0x400), ShemeNew);
+            return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Sheme + ADR_START_F3), ShemeNew);
         }
 
 
@@ -290,14 +290,14 @@ namespace E8conf101
             if (cntrSaveOnePar == 0)
             {
                 toSend = (ushort)(bufDataNom[1] * 256 + bufDataNom[0]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Nom + 0x400), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Nom + ADR_START_F3), toSend);
             }
             else
             {
                 toSend = (ushort)(bufDataNom[3] * 256 + bufDataNom[2]);
                 // Nom takes two registers, base and base+1. That is why each channel's Nom, Denom
                 // and Mult addresses in ADDR_TX step by 2.
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Nom + 0x400 + 1), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Nom + ADR_START_F3 + 1), toSend);
             }
         }
 
@@ -315,12 +315,12 @@ namespace E8conf101
             if (cntrSaveOnePar == 0)
             {
                 toSend = (ushort)(bufDataNom[1] * 256 + bufDataNom[0]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Nom + 0x400), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Nom + ADR_START_F3), toSend);
             }
             else
             {
                 toSend = (ushort)(bufDataNom[3] * 256 + bufDataNom[2]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Nom + 0x400 + 1), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Nom + ADR_START_F3 + 1), toSend);
             }
         }
 
@@ -338,12 +338,12 @@ namespace E8conf101
             if (cntrSaveOnePar == 0)
             {
                 toSend = (ushort)(bufDataNom[1] * 256 + bufDataNom[0]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Nom + 0x400), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Nom + ADR_START_F3), toSend);
             }
             else
             {
                 toSend = (ushort)(bufDataNom[3] * 256 + bufDataNom[2]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Nom + 0x400 + 1), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Nom + ADR_START_F3 + 1), toSend);
             }
         }
 
@@ -354,7 +354,7 @@ namespace E8conf101
         private bool AskSaveK1denom()
         {
             // Same low-half/high-half split as AskSaveK1nom, but for Denom. Each half goes to
-            // ADDR_TX.Ch1Denom+0x400 or the register after it.
+            // ADDR_TX.Ch1Denom + ADR_START_F3 or the register after it.
             byte[] bufDataNom = new byte[4];
             bufDataNom = BitConverter.GetBytes(K1denomNew);
             ushort toSend;
@@ -362,12 +362,12 @@ namespace E8conf101
             if (cntrSaveOnePar == 0)
             {
                 toSend = (ushort)(bufDataNom[1] * 256 + bufDataNom[0]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Denom + 0x400), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Denom + ADR_START_F3), toSend);
             }
             else
             {
                 toSend = (ushort)(bufDataNom[3] * 256 + bufDataNom[2]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Denom + 0x400 + 1), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch1Denom + ADR_START_F3 + 1), toSend);
             }
         }
 
@@ -385,12 +385,12 @@ namespace E8conf101
             if (cntrSaveOnePar == 0)
             {
                 toSend = (ushort)(bufDataNom[1] * 256 + bufDataNom[0]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Denom + 0x400), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Denom + ADR_START_F3), toSend);
             }
             else
             {
                 toSend = (ushort)(bufDataNom[3] * 256 + bufDataNom[2]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Denom + 0x400 + 1), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch2Denom + ADR_START_F3 + 1), toSend);
             }
         }
 
@@ -407,12 +407,12 @@ namespace E8conf101
             if (cntrSaveOnePar == 0)
             {
                 toSend = (ushort)(bufDataNom[1] * 256 + bufDataNom[0]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Denom + 0x400), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Denom + ADR_START_F3), toSend);
             }
             else
             {
                 toSend = (ushort)(bufDataNom[3] * 256 + bufDataNom[2]);
-                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Denom + 0x400 + 1), toSend);
+                return ModBus.PrepareSend(NumDev, 0x06, (ushort)(ADDR_TX.Ch3Denom + ADR_START_F3 + 1), toSend);
             }
         }
 
@@ -465,7 +465,7 @@ namespace E8conf101
 
             if (An1EndTextBox.BackColor == NeedSaveDevParam) { queueDevSave[i++] = DEV_AN1_END_SAVE; }
 
-            if (An2ParComboBox.BackColor == NeedSaveDevParam) { queueDevSave[i++] = 16; }
+            if (An2ParComboBox.BackColor == NeedSaveDevParam) { queueDevSave[i++] = DEV_AN2_PAR_SAVE; }
 
             if (An2TypeComboBox.BackColor == NeedSaveDevParam) { queueDevSave[i++] = DEV_AN2_TYPE_SAVE; }
 
@@ -550,7 +550,7 @@ namespace E8conf101
 
             if (control.Name.Equals("An2ParComboBox"))
             {
-                writeParam(16);
+                writeParam(DEV_AN2_PAR_SAVE);
                 return;
             }
 
@@ -1006,7 +1006,7 @@ namespace E8conf101
             IP1_ADDR = 0xCD,
 
             /// <summary>
-            /// These values are used as register numbers without the 0x400 offset that the other
+            /// These values are used as register numbers without the ADR_START_F3 offset that the other
             /// settings get.
             /// </summary>
             PASSW_ENTER = 0xfffe,

@@ -60,13 +60,13 @@ namespace E8conf101
         ushort enterPass = 12345;
         ushort newPass = 12345;
 
-        float[] UdevMgArr = new float[12];
-        float[] UdevResSumArr = new float[12];
-        float[] UdevResArr = new float[12];
-        int[] KtunArr = new int[12];					//Коэффициенты подстройки вызодных сигналов
-        int[] cntrUdevResSumArr = new int[12];
-        TextBox[] UtextBoxArr = new TextBox[12];
-        Label[] UlabelArr = new Label[12];
+        float[] UdevMgArr = new float[NUM_CH];
+        float[] UdevResSumArr = new float[NUM_CH];
+        float[] UdevResArr = new float[NUM_CH];
+        int[] KtunArr = new int[NUM_CH];					//Коэффициенты подстройки вызодных сигналов
+        int[] cntrUdevResSumArr = new int[NUM_CH];
+        TextBox[] UtextBoxArr = new TextBox[NUM_CH];
+        Label[] UlabelArr = new Label[NUM_CH];
 
         String[] IndPU25Param54c = new String[] { "I1", "I2", "I3" };
         String[] IndPU25Param54n = new String[] { "Ia", "Ib", "Ic", "I0" };
@@ -183,7 +183,7 @@ namespace E8conf101
         {
             AnNum = (ushort)N;
             AnData = (ushort)D;
-            next_cntr_send = 10;
+            next_cntr_send = DEV_AN_SET_PWM;
         }
 
         private void AnPanel_SaveButtonEvent(int[] arr, int NumAn)
@@ -196,7 +196,7 @@ namespace E8conf101
         private void AnPanel_GetAnData(int N)
         {
             AnNum = (ushort)N;
-            next_cntr_send = 12;
+            next_cntr_send = DEV_AN_GET_DATA;
         }
 
         internal void ConfForm_SaveButtonEvent()
@@ -206,7 +206,7 @@ namespace E8conf101
 
         internal void ConfForm_ReadButtonEvent()
         {
-            next_cntr_send = 0;
+            next_cntr_send = DEV_NAME;
         }
 
 
@@ -238,7 +238,7 @@ namespace E8conf101
 
             // 0 is the starting step of the exchange, the same value the configuration form's read
             // button sets.
-            next_cntr_send = 0;
+            next_cntr_send = DEV_NAME;
             SendTimer.Enabled = true;
 
             bleForm.Event_BleStopScaning += BleForm_Event_BleStopScaning;
@@ -549,7 +549,7 @@ namespace E8conf101
 
         private void ReadButton_Click(object sender, EventArgs e)
         {
-            next_cntr_send = 2;
+            next_cntr_send = DEV_F3noDIDO;
         }
 
 
@@ -982,7 +982,7 @@ namespace E8conf101
                                 // the first answer is still awaited the counter is not reset, so
                                 // from then on the request is resent every tick instead of a
                                 // disconnect being reported.
-                                if (++cntrNoAnswBleDev > 10)
+                                if (++cntrNoAnswBleDev > QUANT_NO_ANSW_BLE)
                                 {
                                     Ask();      //засыпки системы в случае потери первого запроса !!!
                                     if (!F_waitFirstAnsewBle)

@@ -527,11 +527,11 @@ public partial class BasicFormE8conf101 : Form
         //---------------------------------------------------------
         private async void StartConnectBleDev()
         {
-            bool needSearchBleDev;
+            bool bleDevFound;
             MyLog.d("Ble", "StartConnectBleDev()");
             try
             {
-                needSearchBleDev = false;
+                bleDevFound = false;
                 // The last device whose name equals CheckBleDevName wins. If none matches, the
                 // connection is treated as failed even if selectedDBni was set earlier.
                 foreach (DevBle_Name_Id tempDBni in devBleNameIdList)
@@ -539,10 +539,10 @@ public partial class BasicFormE8conf101 : Form
                     if (CheckBleDevName.Equals(tempDBni.Name))
                     {
                         selectedDBni = tempDBni;
-                        needSearchBleDev = true;
+                        bleDevFound = true;
                     }
                 }
-                if ((selectedDBni != null) & needSearchBleDev)
+                if ((selectedDBni != null) & bleDevFound)
                 {
                     ComLabel.Text = "Bluetooth wait";
                     BaudLabel.Text = "";
