@@ -26,16 +26,16 @@ namespace E8_SetRelay
 			outputBuffer[index + 3] = (UInt16)numericUpDownPulseWidth8.Value;
 			outputBuffer[index + 4] = (UInt16)domainUpDownParam1_8.SelectedIndex;
 			outputBuffer[index + 5] = (UInt16)comboBoxAlg1_8.SelectedIndex;
-			outputBuffer[index + 6] = (UInt16)ConvertToUnt16(textBoxLevel1_8.Text);
+			outputBuffer[index + 6] = ConvertToUnt16(textBoxLevel1_8.Text);
 			outputBuffer[index + 7] = (UInt16)domainUpDownParam2_8.SelectedIndex;
 			outputBuffer[index + 8] = (UInt16)comboBoxAlg2_8.SelectedIndex;
-			outputBuffer[index + 9] = (UInt16)ConvertToUnt16(textBoxLevel2_8.Text);
+			outputBuffer[index + 9] = ConvertToUnt16(textBoxLevel2_8.Text);
 			outputBuffer[index + PARAM3_INDEX] = (UInt16)domainUpDownParam3_8.SelectedIndex;
 			outputBuffer[index + ALG3_INDEX] = (UInt16)comboBoxAlg3_8.SelectedIndex;
-			outputBuffer[index + LEVEL3_INDEX] = (UInt16)ConvertToUnt16(textBoxLevel3_8.Text);
+			outputBuffer[index + LEVEL3_INDEX] = ConvertToUnt16(textBoxLevel3_8.Text);
 			outputBuffer[index + PARAM4_INDEX] = (UInt16)domainUpDownParam4_8.SelectedIndex;
 			outputBuffer[index + ALG4_INDEX] = (UInt16)comboBoxAlg4_8.SelectedIndex;
-			outputBuffer[index + LEVEL4_INDEX] = (UInt16)ConvertToUnt16(textBoxLevel4_8.Text);
+			outputBuffer[index + LEVEL4_INDEX] = ConvertToUnt16(textBoxLevel4_8.Text);
 		}
 
 		private void PrepareDI()
@@ -177,7 +177,7 @@ namespace E8_SetRelay
 												+ MAX_TIME_CHECK.ToString("F1"), "Не правильные данные.");
 				dd = 0;
 			}
-			return (int)(dd * MAX_TIME_CHECK);
+			return (int)(dd * 10);
 		}
 
 		/// <summary>
@@ -237,7 +237,7 @@ namespace E8_SetRelay
 												+ MAX_PULSE_WIDTH.ToString("F1"), "Не правильные данные.");
 				dd = 0;
 			}
-			return (int)(dd * MAX_TIME_CHECK);
+			return (int)(dd * 10);
 		}
 
 		/// <summary>
@@ -252,7 +252,7 @@ namespace E8_SetRelay
 			{
 				return "Бесконечно";
 			}
-			return ((dd / MAX_TIME_CHECK).ToString("F1"));
+			return ((dd / 10).ToString("F1"));
 		}
 
 		/// <summary>
@@ -552,35 +552,35 @@ namespace E8_SetRelay
 			{
 				case 1:
 					numericUpDownDI1.Value = CheckTimeCheckDI(textBoxDI1.Text);
-					textBoxDI1.Text = ((Double)(Double)numericUpDownDI1.Value / 100.0).ToString("F2");
+					textBoxDI1.Text = ((Double)numericUpDownDI1.Value / 100.0).ToString("F2");
 					break;
 				case 2:
 					numericUpDownDI2.Value = CheckTimeCheckDI(textBoxDI2.Text);
-					textBoxDI2.Text = ((Double)(Double)numericUpDownDI2.Value / 100.0).ToString("F2");
+					textBoxDI2.Text = ((Double)numericUpDownDI2.Value / 100.0).ToString("F2");
 					break;
 				case 3:
 					numericUpDownDI3.Value = CheckTimeCheckDI(textBoxDI3.Text);
-					textBoxDI3.Text = ((Double)(Double)numericUpDownDI3.Value / 100.0).ToString("F2");
+					textBoxDI3.Text = ((Double)numericUpDownDI3.Value / 100.0).ToString("F2");
 					break;
 				case 4:
 					numericUpDownDI4.Value = CheckTimeCheckDI(textBoxDI4.Text);
-					textBoxDI4.Text = ((Double)(Double)numericUpDownDI4.Value / 100.0).ToString("F2");
+					textBoxDI4.Text = ((Double)numericUpDownDI4.Value / 100.0).ToString("F2");
 					break;
 				case 5:
 					numericUpDownDI5.Value = CheckTimeCheckDI(textBoxDI5.Text);
-					textBoxDI5.Text = ((Double)(Double)numericUpDownDI5.Value / 100.0).ToString("F2");
+					textBoxDI5.Text = ((Double)numericUpDownDI5.Value / 100.0).ToString("F2");
 					break;
 				case 6:
 					numericUpDownDI6.Value = CheckTimeCheckDI(textBoxDI6.Text);
-					textBoxDI6.Text = ((Double)(Double)numericUpDownDI6.Value / 100.0).ToString("F2");
+					textBoxDI6.Text = ((Double)numericUpDownDI6.Value / 100.0).ToString("F2");
 					break;
 				case 7:
 					numericUpDownDI7.Value = CheckTimeCheckDI(textBoxDI7.Text);
-					textBoxDI7.Text = ((Double)(Double)numericUpDownDI7.Value / 100.0).ToString("F2");
+					textBoxDI7.Text = ((Double)numericUpDownDI7.Value / 100.0).ToString("F2");
 					break;
 				case 8:
 					numericUpDownDI8.Value = CheckTimeCheckDI(textBoxDI8.Text);
-					textBoxDI8.Text = ((Double)(Double)numericUpDownDI8.Value / 100.0).ToString("F2");
+					textBoxDI8.Text = ((Double)numericUpDownDI8.Value / 100.0).ToString("F2");
 					break;
 			}
 		}
@@ -774,10 +774,10 @@ namespace E8_SetRelay
 			{
 				if ((len != 0) && (f_skipTimerTrimm == true))
 				{
-					timer1.Interval += LEVEL4_INDEX;
+					timer1.Interval += 15;
 				}
 				PutCommand();
-				if (++cnt > PARAM3_INDEX)
+				if (++cnt > 10)
 				{
 					cnt = 0;
 					TestForm.ShowParam(outputBuffer, checkBuffer);
@@ -838,8 +838,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck1_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck1.Value;
-			textBoxTimeCheck1.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck1.Value;
+			textBoxTimeCheck1.Text = (dd / 10).ToString("F1");
 			checkBuffer[2] = true;
 		}
 
@@ -850,8 +850,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck2_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck2.Value;
-			textBoxTimeCheck2.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck2.Value;
+			textBoxTimeCheck2.Text = (dd / 10).ToString("F1");
 			checkBuffer[18] = true;
 		}
 
@@ -862,8 +862,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck3_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck3.Value;
-			textBoxTimeCheck3.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck3.Value;
+			textBoxTimeCheck3.Text = (dd / 10).ToString("F1");
 			checkBuffer[34] = true;
 		}
 
@@ -874,8 +874,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck4_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck4.Value;
-			textBoxTimeCheck4.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck4.Value;
+			textBoxTimeCheck4.Text = (dd / 10).ToString("F1");
 			checkBuffer[50] = true;
 		}
 
@@ -886,8 +886,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck5_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck5.Value;
-			textBoxTimeCheck5.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck5.Value;
+			textBoxTimeCheck5.Text = (dd / 10).ToString("F1");
 			checkBuffer[66] = true;
 		}
 
@@ -898,8 +898,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck6_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck6.Value;
-			textBoxTimeCheck6.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck6.Value;
+			textBoxTimeCheck6.Text = (dd / 10).ToString("F1");
 			checkBuffer[82] = true;
 		}
 
@@ -910,8 +910,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck7_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck7.Value;
-			textBoxTimeCheck7.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck7.Value;
+			textBoxTimeCheck7.Text = (dd / 10).ToString("F1");
 			checkBuffer[98] = true;
 		}
 
@@ -922,8 +922,8 @@ namespace E8_SetRelay
 		/// <param name="e"></param>
 		private void numericUpDownTimeCheck8_ValueChanged(object sender, EventArgs e)
 		{
-			Double dd = (Double)(Double)numericUpDownTimeCheck8.Value;
-			textBoxTimeCheck8.Text = (dd / MAX_TIME_CHECK).ToString("F1");
+			Double dd = (Double)numericUpDownTimeCheck8.Value;
+			textBoxTimeCheck8.Text = (dd / 10).ToString("F1");
 			checkBuffer[114] = true;
 		}
 

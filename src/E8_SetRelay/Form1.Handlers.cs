@@ -226,7 +226,7 @@ namespace E8_SetRelay
             NumericUpDown[] spinners = { numericUpDownTimeCheck1, numericUpDownTimeCheck2, numericUpDownTimeCheck3, numericUpDownTimeCheck4, numericUpDownTimeCheck5, numericUpDownTimeCheck6, numericUpDownTimeCheck7, numericUpDownTimeCheck8 };
             NumericUpDown numericUpDown = spinners[Convert.ToInt32(textBox.Tag) - 1];
             numericUpDown.Value = CheckTimeCheck(textBox.Text);
-            textBox.Text = ((double)numericUpDown.Value / MAX_TIME_CHECK).ToString("F1");
+            textBox.Text = ((double)numericUpDown.Value / 10).ToString("F1");
         }
 
         private void textBoxPulseWidth1_Leave(object sender, EventArgs e)

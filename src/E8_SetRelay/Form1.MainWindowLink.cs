@@ -11,8 +11,7 @@ namespace E8_SetRelay
         {
             // Save the designer-assigned position before LoadConfig can replace lx and ly, so a
             // missing or partial config still leaves a starting point.
-            Point loc = new Point();
-            loc = Location;
+            Point loc = Location;
             lx = loc.X;
             ly = loc.Y;
 

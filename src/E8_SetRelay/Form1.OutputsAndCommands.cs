@@ -18,8 +18,7 @@ namespace E8_SetRelay
         /// <summary>
         /// Fills the controls of output 5 from a 32-byte block at byte offset index in rc1. Mode is
         /// at 0, the input mask at 2, check time at 4 and pulse width at 6. Four groups of
-        /// parameter, algorithm and level follow at 8, 14, 20 and 26. The named index constants are
-        /// used here as plain byte offsets inside that sequence.
+        /// parameter, algorithm and level follow at 8, 14, 20 and 26.
         /// </summary>
         private void PrepareDO5(int index)
         {
@@ -59,10 +58,10 @@ namespace E8_SetRelay
             numericUpDownPulseWidth5.Value = GetUInt(index + 6);
 
             domainUpDownParam1_5.SelectedIndex = GetUInt(index + 8);
-            comboBoxAlg1_5.SelectedIndex = GetUInt(index + PARAM3_INDEX);
-            textBoxLevel1_5.Text = ConvToPS(GetUInt(index + LEVEL3_INDEX));
+            comboBoxAlg1_5.SelectedIndex = GetUInt(index + 10);
+            textBoxLevel1_5.Text = ConvToPS(GetUInt(index + 12));
 
-            domainUpDownParam2_5.SelectedIndex = GetUInt(index + ALG4_INDEX);
+            domainUpDownParam2_5.SelectedIndex = GetUInt(index + 14);
             comboBoxAlg2_5.SelectedIndex = GetUInt(index + 16);
             textBoxLevel2_5.Text = ConvToPS(GetUInt(index + 18));
 
@@ -109,10 +108,10 @@ namespace E8_SetRelay
             numericUpDownPulseWidth6.Value = GetUInt(index + 6);
 
             domainUpDownParam1_6.SelectedIndex = GetUInt(index + 8);
-            comboBoxAlg1_6.SelectedIndex = GetUInt(index + PARAM3_INDEX);
-            textBoxLevel1_6.Text = ConvToPS(GetUInt(index + LEVEL3_INDEX));
+            comboBoxAlg1_6.SelectedIndex = GetUInt(index + 10);
+            textBoxLevel1_6.Text = ConvToPS(GetUInt(index + 12));
 
-            domainUpDownParam2_6.SelectedIndex = GetUInt(index + ALG4_INDEX);
+            domainUpDownParam2_6.SelectedIndex = GetUInt(index + 14);
             comboBoxAlg2_6.SelectedIndex = GetUInt(index + 16);
             textBoxLevel2_6.Text = ConvToPS(GetUInt(index + 18));
 
@@ -159,10 +158,10 @@ namespace E8_SetRelay
             numericUpDownPulseWidth7.Value = GetUInt(index + 6);
 
             domainUpDownParam1_7.SelectedIndex = GetUInt(index + 8);
-            comboBoxAlg1_7.SelectedIndex = GetUInt(index + PARAM3_INDEX);
-            textBoxLevel1_7.Text = ConvToPS(GetUInt(index + LEVEL3_INDEX));
+            comboBoxAlg1_7.SelectedIndex = GetUInt(index + 10);
+            textBoxLevel1_7.Text = ConvToPS(GetUInt(index + 12));
 
-            domainUpDownParam2_7.SelectedIndex = GetUInt(index + ALG4_INDEX);
+            domainUpDownParam2_7.SelectedIndex = GetUInt(index + 14);
             comboBoxAlg2_7.SelectedIndex = GetUInt(index + 16);
             textBoxLevel2_7.Text = ConvToPS(GetUInt(index + 18));
 
@@ -209,10 +208,10 @@ namespace E8_SetRelay
             numericUpDownPulseWidth8.Value = GetUInt(index + 6);
 
             domainUpDownParam1_8.SelectedIndex = GetUInt(index + 8);
-            comboBoxAlg1_8.SelectedIndex = GetUInt(index + PARAM3_INDEX);
-            textBoxLevel1_8.Text = ConvToPS(GetUInt(index + LEVEL3_INDEX));
+            comboBoxAlg1_8.SelectedIndex = GetUInt(index + 10);
+            textBoxLevel1_8.Text = ConvToPS(GetUInt(index + 12));
 
-            domainUpDownParam2_8.SelectedIndex = GetUInt(index + ALG4_INDEX);
+            domainUpDownParam2_8.SelectedIndex = GetUInt(index + 14);
             comboBoxAlg2_8.SelectedIndex = GetUInt(index + 16);
             textBoxLevel2_8.Text = ConvToPS(GetUInt(index + 18));
 
@@ -319,7 +318,7 @@ namespace E8_SetRelay
             }
             try
             {
-                d = GetUInt(ALG3_INDEX);
+                d = GetUInt(11);
                 if (d <= 1000)
                 {
                     numericUpDownDI5.Value = d;
@@ -334,7 +333,7 @@ namespace E8_SetRelay
             }
             try
             {
-                d = GetUInt(PARAM4_INDEX);
+                d = GetUInt(13);
                 if (d <= 1000)
                 {
                     numericUpDownDI6.Value = d;
@@ -349,7 +348,7 @@ namespace E8_SetRelay
             }
             try
             {
-                d = GetUInt(LEVEL4_INDEX);
+                d = GetUInt(15);
                 if (d <= 1000)
                 {
                     numericUpDownDI7.Value = d;
@@ -444,7 +443,7 @@ namespace E8_SetRelay
             {
                 args = Environment.GetCommandLineArgs();
             }
-            int num = 0;
+            int numArgs = 0;
             int e = 0;
             // Baud and parity are reset first, so a failed parse leaves 9600 and no parity. Fields
             // set before the failing one keep their new values.
@@ -458,14 +457,14 @@ namespace E8_SetRelay
                     {
                         // Empty strings are not counted, but the fields below are still read by
                         // position.
-                        num++;
+                        numArgs++;
                     }
                 }
             }
             catch
             {
             }
-            if (num < 6)
+            if (numArgs < 6)
             {
                 e = 1;
             }
@@ -483,7 +482,7 @@ namespace E8_SetRelay
                     parity = ConvertParity(args[4]);
                     numDevice = Convert.ToInt32(args[5]);
                     // Debug is recognised only when exactly seven non-empty arguments are given.
-                    if ((num == 7) && (ToUpper(args[6]) == "DEBUG"))
+                    if ((numArgs == 7) && (ToUpper(args[6]) == "DEBUG"))
                     {
                         debugToolStripMenuItem.Visible = true;
                     }
@@ -575,9 +574,7 @@ namespace E8_SetRelay
             if (!f_getConfig)
             {
                 timer1.Interval = MIN_INTERVAL;
-                // The register count reuses the constant LEVEL4_INDEX as a plain number, so
-                // changing that constant changes how many registers this request reads.
-                SendDebug((byte)numDevice, 3, 12293, LEVEL4_INDEX); //Dump
+                SendDebug((byte)numDevice, 3, 12293, 15); //Dump
                 f_getName = false;
             }
             else
@@ -863,8 +860,7 @@ namespace E8_SetRelay
         /// than per byte as in PrepareDO5. Entry i goes to device register 1215 + i. Entries index
         /// + 0 and index + 1 (mode and input mask) are not filled here. Check time is at 2, pulse
         /// width at 3, groups 1 and 2 at 4..6 and 7..9, and groups 3 and 4 go through the named
-        /// constants. Those constants act as register offsets here but as byte offsets in
-        /// PrepareDO5, so changing one moves fields in both directions.
+        /// constants.
         /// </summary>
         void PreparePutD1(int index)
         {

@@ -46,15 +46,15 @@ namespace E8_SetRelay
         Form2 DebugForm = new Form2();
         Form3 TestForm = new Form3();
 
-        // Смещения групп 3 и 4 в блоке реле (номер слова; в ответе чтения - смещение в байтах)
+        // Смещения групп 3 и 4 в блоке реле (номер слова)
         const int PARAM3_INDEX = 10;
         const int ALG3_INDEX = 11;
         const int LEVEL3_INDEX = 12;
         const int PARAM4_INDEX = 13;
         const int ALG4_INDEX = 14;
         const int LEVEL4_INDEX = 15;
-        const int MIN_INTERVAL = 110;           // мс; и байт схемы 'n' (фазные напряжения)
-        const int MAX_TIME_CHECK = 10;          // с; счётчики в десятых (сотых для ДВ)
+        const int MIN_INTERVAL = 110;           // мс
+        const int MAX_TIME_CHECK = 10;          // с
         const double MAX_PULSE_WIDTH = 3276.7;  // с; 32767 десятых
         const double MAX_LEVEL = 327.67;        // %; предел ConvertToUnt16
 
@@ -199,9 +199,9 @@ namespace E8_SetRelay
             AddUpDownParam(portNothing);
 
             // The phase-voltage list (Ua, Ub, Uc, Uab, Ubc, Uca, U0) replaces the numbered
-            // channels only when the scheme byte equals MIN_INTERVAL; any other scheme value gets
+            // channels only when the scheme byte equals 110 ('n'); any other scheme value gets
             // numCh numbered entries, and numCh of zero leaves only the leading item.
-            if (sch == MIN_INTERVAL)
+            if (sch == 110)
             {
                 this.AddUpDownParam(s + "Ua");
                 this.AddUpDownParam(s + "Ub");
@@ -223,7 +223,7 @@ namespace E8_SetRelay
         private void PrepareConfig()
         {
             //Подготовка списка параметров
-            this.PrepareMeasureParam(rc1[27], rc1[LEVEL4_INDEX], rc1[16]);
+            this.PrepareMeasureParam(rc1[27], rc1[15], rc1[16]);
             //Подготовка панелей задания уставок
             switch (rc1[26])
             {
@@ -593,20 +593,17 @@ namespace E8_SetRelay
             // SelectedIndex throws for an index at or past the item count, so parameter indices
             // depend on PrepareMeasureParam having already run for this device; the algorithm
             // indices likewise have to fit the combo box items.
-            this.domainUpDownParam1_1.SelectedIndex = (int)this.GetUInt(index + 8);
-            // The named offsets PARAM3_INDEX, LEVEL3_INDEX and ALG4_INDEX fill the +10, +12 and
-            // +14 slots between +8 and +16, so their values must keep that spacing to stay
-            // consistent with the literal offsets around them.
-            this.comboBoxAlg1_1.SelectedIndex = (int)this.GetUInt(index + PARAM3_INDEX);
-            this.textBoxLevel1_1.Text = this.ConvToPS(this.GetUInt(index + LEVEL3_INDEX));
-            this.domainUpDownParam2_1.SelectedIndex = (int)this.GetUInt(index + ALG4_INDEX);
-            this.comboBoxAlg2_1.SelectedIndex = (int)this.GetUInt(index + 16);
+            this.domainUpDownParam1_1.SelectedIndex = this.GetUInt(index + 8);
+            this.comboBoxAlg1_1.SelectedIndex = this.GetUInt(index + 10);
+            this.textBoxLevel1_1.Text = this.ConvToPS(this.GetUInt(index + 12));
+            this.domainUpDownParam2_1.SelectedIndex = this.GetUInt(index + 14);
+            this.comboBoxAlg2_1.SelectedIndex = this.GetUInt(index + 16);
             this.textBoxLevel2_1.Text = this.ConvToPS(this.GetUInt(index + 18));
-            this.domainUpDownParam3_1.SelectedIndex = (int)this.GetUInt(index + 20);
-            this.comboBoxAlg3_1.SelectedIndex = (int)this.GetUInt(index + 22);
+            this.domainUpDownParam3_1.SelectedIndex = this.GetUInt(index + 20);
+            this.comboBoxAlg3_1.SelectedIndex = this.GetUInt(index + 22);
             this.textBoxLevel3_1.Text = this.ConvToPS(this.GetUInt(index + 24));
-            this.domainUpDownParam4_1.SelectedIndex = (int)this.GetUInt(index + 26);
-            this.comboBoxAlg4_1.SelectedIndex = (int)this.GetUInt(index + 28);
+            this.domainUpDownParam4_1.SelectedIndex = this.GetUInt(index + 26);
+            this.comboBoxAlg4_1.SelectedIndex = this.GetUInt(index + 28);
             this.textBoxLevel4_1.Text = this.ConvToPS(this.GetUInt(index + 30));
         }
 
@@ -658,17 +655,17 @@ namespace E8_SetRelay
             this.checkBoxP4_2.Checked = ((l & 0x0800) != 0);
             this.numericUpDownTimeCheck2.Value = this.GetUInt(index + 4);
             this.numericUpDownPulseWidth2.Value = this.GetUInt(index + 6);
-            this.domainUpDownParam1_2.SelectedIndex = (int)this.GetUInt(index + 8);
-            this.comboBoxAlg1_2.SelectedIndex = (int)this.GetUInt(index + PARAM3_INDEX);
-            this.textBoxLevel1_2.Text = this.ConvToPS(this.GetUInt(index + LEVEL3_INDEX));
-            this.domainUpDownParam2_2.SelectedIndex = (int)this.GetUInt(index + ALG4_INDEX);
-            this.comboBoxAlg2_2.SelectedIndex = (int)this.GetUInt(index + 16);
+            this.domainUpDownParam1_2.SelectedIndex = this.GetUInt(index + 8);
+            this.comboBoxAlg1_2.SelectedIndex = this.GetUInt(index + 10);
+            this.textBoxLevel1_2.Text = this.ConvToPS(this.GetUInt(index + 12));
+            this.domainUpDownParam2_2.SelectedIndex = this.GetUInt(index + 14);
+            this.comboBoxAlg2_2.SelectedIndex = this.GetUInt(index + 16);
             this.textBoxLevel2_2.Text = this.ConvToPS(this.GetUInt(index + 18));
-            this.domainUpDownParam3_2.SelectedIndex = (int)this.GetUInt(index + 20);
-            this.comboBoxAlg3_2.SelectedIndex = (int)this.GetUInt(index + 22);
+            this.domainUpDownParam3_2.SelectedIndex = this.GetUInt(index + 20);
+            this.comboBoxAlg3_2.SelectedIndex = this.GetUInt(index + 22);
             this.textBoxLevel3_2.Text = this.ConvToPS(this.GetUInt(index + 24));
-            this.domainUpDownParam4_2.SelectedIndex = (int)this.GetUInt(index + 26);
-            this.comboBoxAlg4_2.SelectedIndex = (int)this.GetUInt(index + 28);
+            this.domainUpDownParam4_2.SelectedIndex = this.GetUInt(index + 26);
+            this.comboBoxAlg4_2.SelectedIndex = this.GetUInt(index + 28);
             this.textBoxLevel4_2.Text = this.ConvToPS(this.GetUInt(index + 30));
         }
 
@@ -719,17 +716,17 @@ namespace E8_SetRelay
             this.checkBoxP4_3.Checked = ((l & 0x0800) != 0);
             this.numericUpDownTimeCheck3.Value = this.GetUInt(index + 4);
             this.numericUpDownPulseWidth3.Value = this.GetUInt(index + 6);
-            this.domainUpDownParam1_3.SelectedIndex = (int)this.GetUInt(index + 8);
-            this.comboBoxAlg1_3.SelectedIndex = (int)this.GetUInt(index + PARAM3_INDEX);
-            this.textBoxLevel1_3.Text = this.ConvToPS(this.GetUInt(index + LEVEL3_INDEX));
-            this.domainUpDownParam2_3.SelectedIndex = (int)this.GetUInt(index + ALG4_INDEX);
-            this.comboBoxAlg2_3.SelectedIndex = (int)this.GetUInt(index + 16);
+            this.domainUpDownParam1_3.SelectedIndex = this.GetUInt(index + 8);
+            this.comboBoxAlg1_3.SelectedIndex = this.GetUInt(index + 10);
+            this.textBoxLevel1_3.Text = this.ConvToPS(this.GetUInt(index + 12));
+            this.domainUpDownParam2_3.SelectedIndex = this.GetUInt(index + 14);
+            this.comboBoxAlg2_3.SelectedIndex = this.GetUInt(index + 16);
             this.textBoxLevel2_3.Text = this.ConvToPS(this.GetUInt(index + 18));
-            this.domainUpDownParam3_3.SelectedIndex = (int)this.GetUInt(index + 20);
-            this.comboBoxAlg3_3.SelectedIndex = (int)this.GetUInt(index + 22);
+            this.domainUpDownParam3_3.SelectedIndex = this.GetUInt(index + 20);
+            this.comboBoxAlg3_3.SelectedIndex = this.GetUInt(index + 22);
             this.textBoxLevel3_3.Text = this.ConvToPS(this.GetUInt(index + 24));
-            this.domainUpDownParam4_3.SelectedIndex = (int)this.GetUInt(index + 26);
-            this.comboBoxAlg4_3.SelectedIndex = (int)this.GetUInt(index + 28);
+            this.domainUpDownParam4_3.SelectedIndex = this.GetUInt(index + 26);
+            this.comboBoxAlg4_3.SelectedIndex = this.GetUInt(index + 28);
             this.textBoxLevel4_3.Text = this.ConvToPS(this.GetUInt(index + 30));
         }
 
@@ -780,17 +777,17 @@ namespace E8_SetRelay
             this.checkBoxP4_4.Checked = ((l & 0x0800) != 0);
             this.numericUpDownTimeCheck4.Value = this.GetUInt(index + 4);
             this.numericUpDownPulseWidth4.Value = this.GetUInt(index + 6);
-            this.domainUpDownParam1_4.SelectedIndex = (int)this.GetUInt(index + 8);
-            this.comboBoxAlg1_4.SelectedIndex = (int)this.GetUInt(index + PARAM3_INDEX);
-            this.textBoxLevel1_4.Text = this.ConvToPS(this.GetUInt(index + LEVEL3_INDEX));
-            this.domainUpDownParam2_4.SelectedIndex = (int)this.GetUInt(index + ALG4_INDEX);
-            this.comboBoxAlg2_4.SelectedIndex = (int)this.GetUInt(index + 16);
+            this.domainUpDownParam1_4.SelectedIndex = this.GetUInt(index + 8);
+            this.comboBoxAlg1_4.SelectedIndex = this.GetUInt(index + 10);
+            this.textBoxLevel1_4.Text = this.ConvToPS(this.GetUInt(index + 12));
+            this.domainUpDownParam2_4.SelectedIndex = this.GetUInt(index + 14);
+            this.comboBoxAlg2_4.SelectedIndex = this.GetUInt(index + 16);
             this.textBoxLevel2_4.Text = this.ConvToPS(this.GetUInt(index + 18));
-            this.domainUpDownParam3_4.SelectedIndex = (int)this.GetUInt(index + 20);
-            this.comboBoxAlg3_4.SelectedIndex = (int)this.GetUInt(index + 22);
+            this.domainUpDownParam3_4.SelectedIndex = this.GetUInt(index + 20);
+            this.comboBoxAlg3_4.SelectedIndex = this.GetUInt(index + 22);
             this.textBoxLevel3_4.Text = this.ConvToPS(this.GetUInt(index + 24));
-            this.domainUpDownParam4_4.SelectedIndex = (int)this.GetUInt(index + 26);
-            this.comboBoxAlg4_4.SelectedIndex = (int)this.GetUInt(index + 28);
+            this.domainUpDownParam4_4.SelectedIndex = this.GetUInt(index + 26);
+            this.comboBoxAlg4_4.SelectedIndex = this.GetUInt(index + 28);
             this.textBoxLevel4_4.Text = this.ConvToPS(this.GetUInt(index + 30));
         }
     }
