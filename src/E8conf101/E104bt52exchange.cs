@@ -329,12 +329,12 @@ namespace E8conf101
 
         internal bool cantConnected()
         {
-            bool conn = false;
+            bool cant = false;
             if (bluetoothLeDevice != null)
             {
-                conn = F_cantConnect;
+                cant = F_cantConnect;
             }
-            return conn;
+            return cant;
 
         }
 
@@ -494,11 +494,7 @@ namespace E8conf101
         /// </summary>
         internal async Task<bool> ConnectE104Name(string bleName)
         {
-            string Id = "";
-
-            Id = GetIdBleByName(bleName);
-
-            await ConnectBleId(Id);
+            await ConnectBleId(GetIdBleByName(bleName));
             if (gatDevServices == null) return false;
             foreach (GattDeviceService service in gatDevServices)
             {
@@ -563,8 +559,8 @@ namespace E8conf101
                                 RxCharacteristic.ValueChanged += RxData_ValueChanged;
                                 // The descriptor query must succeed or the connect reports
                                 // failure, even though the handler is already attached by then.
-                                var status = await RxCharacteristic.GetDescriptorsAsync(BluetoothCacheMode.Uncached);
-                                if (status.Status != GattCommunicationStatus.Success)
+                                var descriptorsResult = await RxCharacteristic.GetDescriptorsAsync(BluetoothCacheMode.Uncached);
+                                if (descriptorsResult.Status != GattCommunicationStatus.Success)
                                     return false;                                
                             }
                         }

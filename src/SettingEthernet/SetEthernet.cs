@@ -11,7 +11,7 @@ namespace SettingEthernet
 		/// Twelve registers are written from 0x0547 onward: IP in 0-1, gateway in 2-3, mask in 4-5
 		/// and protocol bits in 10. The others are sent as zero.
 		/// </summary>
-		private short[] array = new short[12];
+		private short[] valuesToSend = new short[12];
 		/// <summary>Указатель на запускающую форму</summary>
 		internal BasicFormE8conf101 basicFormE8conf101;
 		/// <summary>Событие "Передача в COM-порт"</summary>
@@ -83,17 +83,17 @@ namespace SettingEthernet
 				{ bytes[cnt] = (byte)num;
 					if (cnt != 3) ret = false;
 				} else ret = false;
-				ushort temp = bytes[1]; temp *= 256; temp += bytes[0];array[addr] = (short)temp;
-				temp = bytes[3];temp *= 256;temp += bytes[2];array[addr+1] = (short)temp;
+				ushort temp = bytes[1]; temp *= 256; temp += bytes[0];valuesToSend[addr] = (short)temp;
+				temp = bytes[3];temp *= 256;temp += bytes[2];valuesToSend[addr+1] = (short)temp;
 			}
 			return ret;
 		}
 
 		private bool CheckParam()
-		{for (int i = 0; i < 12; i++) array[i] = 0;
-			if (chB_web.Checked) array[10]++;
-			if (chB_MB.Checked) array[10] += 2;
-			if (chB_104.Checked) array[10] += 4;
+		{for (int i = 0; i < 12; i++) valuesToSend[i] = 0;
+			if (chB_web.Checked) valuesToSend[10]++;
+			if (chB_MB.Checked) valuesToSend[10] += 2;
+			if (chB_104.Checked) valuesToSend[10] += 4;
 			if (CheckIP(tB_IP.Text, 0)&&CheckIP(tB_GW.Text, 2)&&CheckIP(tB_MASK.Text, 4))
 				return true;
 			return false;
@@ -118,8 +118,8 @@ namespace SettingEthernet
 
 		private void timer1_Tick(object sender, EventArgs e)
 		{int lenRd;
-			bool tOut;
-			if (Port.GetReceivedData(ref rc1,out lenRd, out tOut))
+			bool except;
+			if (Port.GetReceivedData(ref rc1,out lenRd, out except))
 			{int ln = lenRd;
 				// Wraps the bar instead of exceeding Maximum, which would throw.
 				if ((toolStripProgressBar1.Value + ln) > toolStripProgressBar1.Maximum) ln -= toolStripProgressBar1.Maximum;
@@ -155,7 +155,7 @@ namespace SettingEthernet
 					default:labelDebug.Text = lenRd.ToString();break;}
 			}else
 			{if (send_trim)
-				{ Port.Send(Num, 0x6, (short)(0x0547+cnt_send), array[cnt_send]);//1351
+				{ Port.Send(Num, 0x6, (short)(0x0547+cnt_send), valuesToSend[cnt_send]);//1351
 					toolStripProgressBar2.Value = cnt_send;toolStripProgressBar2.Visible = true;}
 				else if (length == 2) Port.Send(Num, 0x3, (short)(0x3003), length);
 				else Port.Send(Num, 0x3, (short)(0x0547), length);}
